@@ -1,0 +1,9 @@
+using wclCommon;
+
+namespace wclCommunication
+{
+    public enum wclServerState
+    {
+        ssClosed, ssPreparing, ssListening, ssClosing
+    }
+}

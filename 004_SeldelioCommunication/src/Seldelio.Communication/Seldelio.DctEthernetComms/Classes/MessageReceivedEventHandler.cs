@@ -1,0 +1,4 @@
+namespace Seldelio.Communication.Seldelio.DctEthernetComms
+{
+	public delegate void MessageReceivedEventHandler( object sender, MessageReceivedEventArgs args );
+}
