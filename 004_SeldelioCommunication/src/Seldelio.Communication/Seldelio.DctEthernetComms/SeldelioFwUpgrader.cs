@@ -221,7 +221,7 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
 
         void bootModeKeepAwake_Elapsed(object sender, ElapsedEventArgs e)
         {
-            if (this.DriveState == DriveState.BootMode)
+            if (this.FwUpgraderState == FwUpgraderState.BootMode)
                 this.GotoBootMode(false);
 
             this.TestDriveConnection(false);

@@ -120,7 +120,7 @@ namespace Seldelio.Communication.Seldelio.Messages
         {
             [MarshalAs(UnmanagedType.ByValArray, SizeConst = unused_1Size)] public byte[] unused_1 = new byte[unused_1Size];
             [MarshalAs(UnmanagedType.ByValArray, SizeConst = macIdSize)] public byte[] macId = new byte[macIdSize];
-            [MarshalAs(UnmanagedType.U2)] public byte[] time = new byte[timeSize];
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = timeSize)] public byte[] time = new byte[timeSize];
         }
     }
 }

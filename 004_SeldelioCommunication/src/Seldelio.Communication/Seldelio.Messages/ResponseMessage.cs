@@ -543,7 +543,7 @@ namespace Seldelio.Communication.Seldelio.Messages
 
             public override string ToString()
             {
-                return this.ControlModule.PadRight(7) + this.CommsOption.PadRight(7) + this.DriveState.PadRight(12);
+                return this.ControlModule.PadRight(8, '\0') + this.CommsOption.PadRight(8, '\0') + this.DriveState.PadRight(10, '\0');
             }
 
             protected string ValidateStringAndRemoveTrailingNulls(string value, int requestedSize, string propertyName)

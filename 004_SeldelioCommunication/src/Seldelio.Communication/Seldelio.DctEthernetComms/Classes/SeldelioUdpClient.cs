@@ -9,7 +9,7 @@ using Seldelio.Communication.Seldelio.Messages;
 
 namespace Seldelio.Communication.Seldelio.DctEthernetComms
 {
-	internal class SeldelioUdpClient : IDisposable
+	public class SeldelioUdpClient : IDisposable
 	{
 		private List<IPAddress> localIpV4Addresses = new List<IPAddress>();
 		private ThreadStart threadStartDelegate = null;
