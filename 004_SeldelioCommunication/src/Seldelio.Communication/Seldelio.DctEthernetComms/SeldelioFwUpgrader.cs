@@ -315,14 +315,14 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
             {
                 this.tcpClient.EndConnect(result);
 
-                if (result == this.asynResult)
+                if (result == this.asynResult || result.CompletedSynchronously)
                 {
                     if (this.tcpClient.Connected)
                     {
                         this.tcpStream = this.tcpClient.GetStream();
 
-                        this.StartListeningThread();
                         this.SendNextDriveMessage();
+                        this.StartListeningThread();
                     }
                 }
             }
