@@ -5,6 +5,132 @@ namespace wclCommon.Api.Win
 {
     public static partial class Rt
     {
+        public enum AsyncStatus : uint
+        {
+            Started = 0,
+            Completed = 1,
+            Canceled = 2,
+            Error = 3
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        public struct BandwidthStatistics
+        {
+            [MarshalAs(UnmanagedType.U8)]
+            public ulong OutboundBitsPerSecond;
+            [MarshalAs(UnmanagedType.U8)]
+            public ulong InboundBitsPerSecond;
+            [MarshalAs(UnmanagedType.U8)]
+            public ulong OutboundBitsPerSecondInstability;
+            [MarshalAs(UnmanagedType.U8)]
+            public ulong InboundBitsPerSecondInstability;
+            [MarshalAs(UnmanagedType.U1)]
+            public bool OutboundBandwidthPeaked;
+            [MarshalAs(UnmanagedType.U1)]
+            public bool InboundBandwidthPeaked;
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        public struct DateTime
+        {
+            [MarshalAs(UnmanagedType.I8)]
+            public long UniversalTime;
+        }
+
+        public enum DeviceClass : uint
+        {
+            DeviceClass_All = 0,
+            DeviceClass_AudioCapture = 1,
+            DeviceClass_AudioRender = 2,
+            DeviceClass_PortableStorageDevice = 3,
+            DeviceClass_VideoCapture = 4,
+            DeviceClass_ImageScanner = 5,
+            DeviceClass_Location = 6
+        }
+
+        public enum DeviceInformationKind : uint
+        {
+            DeviceInformationKind_Unknown = 0,
+            DeviceInformationKind_DeviceInterface = 1,
+            DeviceInformationKind_DeviceContainer = 2,
+            DeviceInformationKind_Device = 3,
+            DeviceInformationKind_DeviceInterfaceClass = 4,
+            DeviceInformationKind_AssociationEndpoint = 5,
+            DeviceInformationKind_AssociationEndpointContainer = 6,
+            DeviceInformationKind_AssociationEndpointService = 7,
+            DeviceInformationKind_DevicePanel = 8,
+            DeviceInformationKind_AssociationEndpointProtocol = 9
+        }
+
+        public enum DevicePairingKinds : uint
+        {
+            DevicePairingKinds_None = 0x0,
+            DevicePairingKinds_ConfirmOnly = 0x1,
+            DevicePairingKinds_DisplayPin = 0x2,
+            DevicePairingKinds_ProvidePin = 0x4,
+            DevicePairingKinds_ConfirmPinMatch = 0x8,
+            DevicePairingKinds_ProvidePasswordCredential = 0x10,
+            DevicePairingKinds_ProvideAddress = 0x20
+        }
+
+        public enum DevicePairingProtectionLevel : uint
+        {
+            DevicePairingProtectionLevel_Default = 0,
+            DevicePairingProtectionLevel_None = 1,
+            DevicePairingProtectionLevel_Encryption = 2,
+            DevicePairingProtectionLevel_EncryptionAndAuthentication = 3
+        }
+
+        public enum DevicePairingResultStatus : uint
+        {
+            DevicePairingResultStatus_Paired = 0,
+            DevicePairingResultStatus_NotReadyToPair = 1,
+            DevicePairingResultStatus_NotPaired = 2,
+            DevicePairingResultStatus_AlreadyPaired = 3,
+            DevicePairingResultStatus_ConnectionRejected = 4,
+            DevicePairingResultStatus_TooManyConnections = 5,
+            DevicePairingResultStatus_HardwareFailure = 6,
+            DevicePairingResultStatus_AuthenticationTimeout = 7,
+            DevicePairingResultStatus_AuthenticationNotAllowed = 8,
+            DevicePairingResultStatus_AuthenticationFailure = 9,
+            DevicePairingResultStatus_NoSupportedProfiles = 10,
+            DevicePairingResultStatus_ProtectionLevelCouldNotBeMet = 11,
+            DevicePairingResultStatus_AccessDenied = 12,
+            DevicePairingResultStatus_InvalidCeremonyData = 13,
+            DevicePairingResultStatus_PairingCanceled = 14,
+            DevicePairingResultStatus_OperationAlreadyInProgress = 15,
+            DevicePairingResultStatus_RequiredHandlerNotRegistered = 16,
+            DevicePairingResultStatus_RejectedByHandler = 17,
+            DevicePairingResultStatus_RemoteDeviceHasAssociation = 18,
+            DevicePairingResultStatus_Failed = 19
+        }
+
+        public enum DeviceUnpairingResultStatus : uint
+        {
+            DeviceUnpairingResultStatus_Unpaired = 0,
+            DeviceUnpairingResultStatus_AlreadyUnpaired = 1,
+            DeviceUnpairingResultStatus_OperationAlreadyInProgress = 2,
+            DeviceUnpairingResultStatus_AccessDenied = 3,
+            DeviceUnpairingResultStatus_Failed = 4
+        }
+
+        public enum DeviceWatcherStatus : uint
+        {
+            DeviceWatcherStatus_Created = 0,
+            DeviceWatcherStatus_Started = 1,
+            DeviceWatcherStatus_EnumerationCompleted = 2,
+            DeviceWatcherStatus_Stopping = 3,
+            DeviceWatcherStatus_Stopped = 4,
+            DeviceWatcherStatus_Aborted = 5
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        public struct EventRegistrationToken
+        {
+            [MarshalAs(UnmanagedType.I8)]
+            public long Value;
+        }
+
         public enum InputStreamOptions : uint
         {
             InputStreamOptions_None = 0,

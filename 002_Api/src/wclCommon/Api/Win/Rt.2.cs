@@ -284,5 +284,213 @@ namespace wclCommon.Api.Win
             [return: MarshalAs(UnmanagedType.I4)]
             int Split([MarshalAs(UnmanagedType.Interface)] out IHSTRINGMapView firstPartition, [MarshalAs(UnmanagedType.Interface)] out IHSTRINGMapView secondPartition);
         }
+
+        [ComImport]
+        [Guid("905A0FE2-BC53-11DF-8C49-001E4FC686DA")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IInputStream
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int ReadAsync([In, MarshalAs(UnmanagedType.Interface)] IBuffer buffer, [In, MarshalAs(UnmanagedType.U4)] uint count, [In, MarshalAs(UnmanagedType.U4)] InputStreamOptions options, [MarshalAs(UnmanagedType.Interface)] out IStreamAsyncOperationWithProgress operation);
+        }
+
+        [ComImport]
+        [Guid("AF86E2E0-B12D-4c6a-9C5A-D7AA65101E90")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IInspectable
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+        }
+
+        [ComImport]
+        [Guid("abf53c57-ee50-5342-b52a-26e3b8cc024f")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IInspectableAsyncOperation
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int put_Completed([In, MarshalAs(UnmanagedType.Interface)] IInspectableAsyncOperationCompletedHandler handler);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int get_Completed([MarshalAs(UnmanagedType.Interface)] out IInspectableAsyncOperationCompletedHandler handler);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetResults([MarshalAs(UnmanagedType.Interface)] out IInspectable results);
+        }
+
+        [ComImport]
+        [Guid("3f08262e-a2e1-5134-9297-e9211f481a2d")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IInspectableAsyncOperationCompletedHandler
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int Invoke([In, MarshalAs(UnmanagedType.Interface)] IInspectableAsyncOperation asyncInfo, [In, MarshalAs(UnmanagedType.U4)] AsyncStatus status);
+        }
+
+        [ComImport]
+        [Guid("3B542E03-5388-496C-A8A3-AFFD39AEC2E6")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface INetworkAdapter
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+        }
+
+        [ComImport]
+        [Guid("7CA07E8D-917B-4B5F-B84D-28F7A5AC5402")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface INetworkSecuritySettings
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int get_NetworkAuthenticationType([MarshalAs(UnmanagedType.U4)] out NetworkAuthenticationType value);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int get_NetworkEncryptionType([MarshalAs(UnmanagedType.U4)] out NetworkEncryptionType value);
+        }
+
+        [ComImport]
+        [Guid("905A0FE6-BC53-11DF-8C49-001E4FC686DA")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IOutputStream
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int WriteAsync([In, MarshalAs(UnmanagedType.Interface)] IBuffer buffer, [MarshalAs(UnmanagedType.Interface)] out IUint32AsyncOperationWithProgress operation);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int FlushAsync([MarshalAs(UnmanagedType.Interface)] out IBooleanAsyncOperation operation);
+        }
+
+        [ComImport]
+        [Guid("6AB18989-C720-41A7-A6C1-FEADB36329A0")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IPasswordCredential
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+        }
+
+        [ComImport]
+        [Guid("490b0686-afd7-5037-9647-d8fe248f182c")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IPropertySetAsyncOperation
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int put_Completed([In, MarshalAs(UnmanagedType.Interface)] IPropertySetAsyncOperationCompletedHandler handler);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int get_Completed([MarshalAs(UnmanagedType.Interface)] out IPropertySetAsyncOperationCompletedHandler handler);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetResults([MarshalAs(UnmanagedType.Interface)] out IInspectable results);
+        }
+
+        [ComImport]
+        [Guid("5075a55f-68ba-56f2-97e6-9b1cbfa2c5f2")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IPropertySetAsyncOperationCompletedHandler
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int Invoke([In, MarshalAs(UnmanagedType.Interface)] IPropertySetAsyncOperation asyncInfo, [In, MarshalAs(UnmanagedType.U4)] AsyncStatus status);
+        }
     }
 }

@@ -276,5 +276,53 @@ namespace wclCommon.Api.Win
             [return: MarshalAs(UnmanagedType.I4)]
             Int32 get_Panel([MarshalAs(UnmanagedType.U4)] out Panel value);
         }
+
+        [ComImport]
+        [Guid("33A0AA36-F8FA-4B30-B856-76517C3BD06D")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IEndpointPair
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            Int32 GetIids([MarshalAs(UnmanagedType.U4)] out UInt32 iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            Int32 GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            Int32 GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+        }
+
+        [ComImport]
+        [Guid("BF8ECAAD-ED96-49A7-9084-D416CAE88DCB")]
+        [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IHostName
+        {
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            Int32 GetIids([MarshalAs(UnmanagedType.U4)] out UInt32 iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            Int32 GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            Int32 GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            Int32 get_IPInformation([MarshalAs(UnmanagedType.Interface)] out IInspectable value);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            Int32 get_RawName([MarshalAs(UnmanagedType.SysInt)] out IntPtr value);
+
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            [return: MarshalAs(UnmanagedType.I4)]
+            Int32 get_DisplayName([MarshalAs(UnmanagedType.SysInt)] out IntPtr value);
+        }
     }
 }

@@ -5,6 +5,162 @@ namespace wclCommon.Api.Win {
     public static partial class Rt { 
         #region Interfaces
 
+        #region IDeferral
+        [ComImport, Guid("D6269732-3B7F-46A7-B40B-4FDCA2A2C693"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IDeferral
+        {
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int Complete();
+        }
+        #endregion
+
+        #region IDeviceInformation
+        [ComImport, Guid("ABA0FB95-4398-489D-8E44-E6130927011F"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IDeviceInformation
+        {
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int get_Id([MarshalAs(UnmanagedType.SysInt)] out IntPtr value);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int get_Name([MarshalAs(UnmanagedType.SysInt)] out IntPtr value);
+        }
+        #endregion
+
+        #region IDeviceInformationAsyncOperation
+        [ComImport, Guid("07faa053-eb2f-5cba-b25b-d9d57be6715f"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IDeviceInformationAsyncOperation
+        {
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int put_Completed([In, MarshalAs(UnmanagedType.Interface)] IDeviceInformationAsyncOperationCompletedHandler handler);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int get_Completed([MarshalAs(UnmanagedType.Interface)] out IDeviceInformationAsyncOperationCompletedHandler handler);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetResults([MarshalAs(UnmanagedType.Interface)] out IDeviceInformation results);
+        }
+        #endregion
+
+        #region IDeviceInformationAsyncOperationCompletedHandler
+        [ComImport, Guid("bb483df2-7bb6-5923-a28d-8342ec30046b"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IDeviceInformationAsyncOperationCompletedHandler
+        {
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int Invoke([In, MarshalAs(UnmanagedType.Interface)] IDeviceInformationAsyncOperation asyncInfo, [In, MarshalAs(UnmanagedType.U4)] AsyncStatus status);
+        }
+        #endregion
+
+        #region IDeviceInformationCollectionAsyncOperation
+        [ComImport, Guid("45180254-082e-5274-b2e7-ac0517f44d07"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IDeviceInformationCollectionAsyncOperation
+        {
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int put_Completed([In, MarshalAs(UnmanagedType.Interface)] IDeviceInformationCollectionAsyncOperationCompletedHandler handler);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int get_Completed([MarshalAs(UnmanagedType.Interface)] out IDeviceInformationCollectionAsyncOperationCompletedHandler handler);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetResults([MarshalAs(UnmanagedType.Interface)] out IDeviceInformationVectorView results);
+        }
+        #endregion
+
+        #region IDeviceInformationCollectionAsyncOperationCompletedHandler
+        [ComImport, Guid("4a458732-527e-5c73-9a68-a73da370f782"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IDeviceInformationCollectionAsyncOperationCompletedHandler
+        {
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int Invoke([In, MarshalAs(UnmanagedType.Interface)] IDeviceInformationCollectionAsyncOperation asyncInfo, [In, MarshalAs(UnmanagedType.U4)] AsyncStatus status);
+        }
+        #endregion
+
+        #region IDeviceInformationCustomPairing
+        [ComImport, Guid("85138C02-4EE6-4914-8370-107A39144C0E"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IDeviceInformationCustomPairing
+        {
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetIids([MarshalAs(UnmanagedType.U4)] out uint iidCount, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] out Guid[] iids);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetRuntimeClassName([MarshalAs(UnmanagedType.SysInt)] out IntPtr className);
+
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int GetTrustLevel([MarshalAs(UnmanagedType.U4)] out TrustLevel trust);
+        }
+        #endregion
+
+        #region IDeviceInformationEventHandler
+        [ComImport, Guid("03c5a07b-990c-5d09-b0b8-5734eaa38222"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+        public interface IDeviceInformationEventHandler
+        {
+            [PreserveSig]
+            [return: MarshalAs(UnmanagedType.I4)]
+            int Invoke([In, MarshalAs(UnmanagedType.Interface)] IDeviceWatcher sender, [In, MarshalAs(UnmanagedType.Interface)] IDeviceInformation e);
+        }
+        #endregion
+
         #region IDeviceInformationStatics 
         [ComImport, Guid("C17F100E-3A46-4A78-8013-769DC9B97390"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
         public interface IDeviceInformationStatics {
