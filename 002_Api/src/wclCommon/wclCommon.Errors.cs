@@ -306,6 +306,7 @@ public sealed class wclErrorInformation {
 
         if (FRootElement == null || FRootElement.LocalName != "errors") {
           FDocument = null;
+          FRootElement = null;
           return false;
         }
 
