@@ -136,7 +136,7 @@ namespace wclCommon.Api.Win
             if (Window != null && nIndex == GWLP_USERDATA)
                 Window.UserData = dwNewLong;
             else if (Window != null && nIndex == GWLP_WNDPROC)
-                Window.WndProc = dwNewLong == IntPtr.Zero ? FDefWindowProcPtr : dwNewLong;
+                Window.WndProc = dwNewLong;
             return Old;
         }
 
