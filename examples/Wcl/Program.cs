@@ -60,7 +60,10 @@ namespace WclExample
                 Console.WriteLine("0x" + Details.Error.ToString("X8") + " " + Details.Constant + ": " + Details.Description);
             Info.Close();
 
-            return Delivered && SyncGot ? 0 : 1;
+            // Part 001: see Communication.cs.
+            bool Communicated = Communication.Run();
+
+            return Delivered && SyncGot && Communicated ? 0 : 1;
         }
     }
 }

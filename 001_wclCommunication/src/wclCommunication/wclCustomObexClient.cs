@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 
+using wclCommon;
+
 namespace wclCommunication
 {
     /**
@@ -408,7 +410,7 @@ namespace wclCommunication
             byte Opcode = (byte)(Buffer[0] & 0x7F);
 
             ushort Size = (ushort)((Buffer[1] << 8) + Buffer[2]);
-            string Desc = wclObex.GetDescription(Buffer, Size, wclObex.cMinPacketSize + wclObex.cConnectSize);
+            string Desc = wclObex.GetDescription(Buffer, Size, wclObex.cMinPacketSize);
 
             this.DoSetPathComplete(wclObex.DecodeError(Opcode), Desc);
         }
@@ -445,7 +447,7 @@ namespace wclCommunication
         {
             if (FConnected)
             {
-                return wclErrors.WCL_E_OBEX_CONNECTED;
+                return wclConnectionErrors.WCL_E_OBEX_CONNECTED;
             }
 
             if (FRequest != wclObex.obrNone)
@@ -508,7 +510,7 @@ namespace wclCommunication
         {
             if (!FConnected)
             {
-                return wclErrors.WCL_E_OBEX_DISCONNECTED;
+                return wclConnectionErrors.WCL_E_OBEX_DISCONNECTED;
             }
 
             if (FRequest != wclObex.obrNone)
@@ -577,7 +579,7 @@ namespace wclCommunication
         {
             if (!FConnected)
             {
-                return wclErrors.WCL_E_OBEX_DISCONNECTED;
+                return wclConnectionErrors.WCL_E_OBEX_DISCONNECTED;
             }
 
             if (FRequest != wclObex.obrNone)
@@ -720,7 +722,7 @@ namespace wclCommunication
         {
             if (!FConnected)
             {
-                return wclErrors.WCL_E_OBEX_DISCONNECTED;
+                return wclConnectionErrors.WCL_E_OBEX_DISCONNECTED;
             }
 
             if (FRequest != wclObex.obrNone)
@@ -854,26 +856,26 @@ namespace wclCommunication
                         Disc = true;
                         break;
                     case wclObex.obdPut:
-                        this.DoPutComplete(wclErrors.WCL_E_CONNECTION_CLOSED, "", FStream);
+                        this.DoPutComplete(wclConnectionErrors.WCL_E_CONNECTION_CLOSED, "", FStream);
                         break;
                     case wclObex.obdGet:
-                        this.DoGetComplete(wclErrors.WCL_E_CONNECTION_CLOSED, FDescription, FStream);
+                        this.DoGetComplete(wclConnectionErrors.WCL_E_CONNECTION_CLOSED, FDescription, FStream);
                         break;
                     case wclObex.obdSetPath:
-                        this.DoSetPathComplete(wclErrors.WCL_E_CONNECTION_CLOSED, "");
+                        this.DoSetPathComplete(wclConnectionErrors.WCL_E_CONNECTION_CLOSED, "");
                         break;
                 }
 
                 if (!Disc)
                 {
-                    this.DoDisconnect(200747, "");
+                    this.DoDisconnect(wclConnectionErrors.WCL_E_OBEX_DISCONNECTED, "");
                 }
             }
             else
             {
                 if (FRequest == wclObex.obdConnect)
                 {
-                    this.DoConnect(wclErrors.WCL_E_CONNECTION_CLOSED, "");
+                    this.DoConnect(wclConnectionErrors.WCL_E_CONNECTION_CLOSED, "");
                 }
             }
 
@@ -924,6 +926,13 @@ namespace wclCommunication
                         break;
                     }
 
+                    if (PacketLen < wclObex.cMinPacketSize)
+                    {
+                        FBuffer = null;
+                        FBufferSize = 0;
+                        break;
+                    }
+
                     this.ProcessResponse(FBuffer);
 
                     if ((FBufferSize == 0) && (FBuffer == null))
@@ -956,7 +965,7 @@ namespace wclCommunication
         {
             if (!FConnected)
             {
-                return wclErrors.WCL_E_OBEX_DISCONNECTED;
+                return wclConnectionErrors.WCL_E_OBEX_DISCONNECTED;
             }
 
             if ((FRequest != wclObex.obdPut) && (FRequest != wclObex.obdGet))
@@ -982,7 +991,7 @@ namespace wclCommunication
         {
             if (!FConnected)
             {
-                return wclErrors.WCL_E_OBEX_DISCONNECTED;
+                return wclConnectionErrors.WCL_E_OBEX_DISCONNECTED;
             }
             
             if (FRequest != wclObex.obrNone)

@@ -4,4 +4,41 @@ namespace wclCommunication
 {
     // Class events types
     public delegate void wclConnectionDataEvent(object Sender, byte[] Data);
+
+    public abstract class wclCustomConnection
+    {
+        private wclMessageReceiver FReceiver;
+
+        private void ReceiverMessage(wclMessage Message)
+        {
+            this.MessageReceived(Message);
+        }
+
+        protected virtual void MessageReceived(wclMessage Message)
+        {
+        }
+
+        public wclCustomConnection()
+        {
+            this.FReceiver = new wclMessageReceiver();
+            this.FReceiver.OnMessage += new wclMessageEvent(this.ReceiverMessage);
+        }
+
+        // properties
+        protected wclMessageReceiver Receiver
+        {
+            get
+            {
+                return this.FReceiver;
+            }
+        }
+
+        public wclMessageProcessingMethod MessageProcessing
+        {
+            get
+            {
+                return this.FReceiver.Method;
+            }
+        }
+    }
 }

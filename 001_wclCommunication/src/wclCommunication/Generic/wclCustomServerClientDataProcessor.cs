@@ -26,4 +26,33 @@ namespace wclCommunication
         uint Length,
         out bool Continue
     );
+
+    public abstract class wclCustomServerClientDataProcessor
+    {
+        private wclServerClientDataConnection FConnection;
+
+        private void ConnectionDisconnect(object Sender, int Reason)
+        {
+            this.Free();
+        }
+
+        protected int Write(byte[] Data)
+        {
+            uint Written;
+            return this.FConnection.Write(Data, out Written);
+        }
+
+        protected virtual void Free()
+        {
+        }
+
+        public wclCustomServerClientDataProcessor(wclServerClientDataConnection Connection)
+        {
+            this.FConnection = Connection;
+            this.FConnection.FProcessor = this;
+            this.FConnection.OnDisconnect += new wclClientConnectionDisconnectEvent(this.ConnectionDisconnect);
+        }
+
+        public abstract void ProcessData(byte[] Data);
+    }
 }

@@ -6,6 +6,7 @@ namespace wclCommunication
     {
         // events
         public event wclServerConnectionDataEvent OnData;
+        public event wclServerConnectionProcessorEvent OnCreateProcessor;
 
         private void ClientData(object Sender, byte[] Data)
         {
@@ -19,6 +20,8 @@ namespace wclCommunication
             base.SetClientEvents(Client);
 
             ((wclServerClientDataConnection)(Client)).OnData += new wclConnectionDataEvent(this.ClientData);
+
+            this.DoCreateProcessor((wclServerClientDataConnection)(Client));
         }
  
 
@@ -28,10 +31,17 @@ namespace wclCommunication
                 this.OnData(this, Client, Data);
         }
 
+        protected virtual void DoCreateProcessor(wclServerClientDataConnection Client)
+        {
+            if (this.OnCreateProcessor != null)
+                this.OnCreateProcessor(this, Client);
+        }
+
         public wclServerDataConnection()
             : base()
         {
             this.OnData = null;
+            this.OnCreateProcessor = null;
         }
     }
 }

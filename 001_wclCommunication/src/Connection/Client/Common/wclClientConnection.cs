@@ -1,3 +1,5 @@
+using System.Threading;
+
 using wclCommon;
 
 namespace wclCommunication
@@ -86,5 +88,177 @@ namespace wclCommunication
     public enum wclClientState
     {
         csDisconnected, csPreparing, csConnecting, csConnected, csDisconnecting
+    }
+
+    public abstract class wclClientConnection : wclCustomConnection
+    {
+        private const int WCL_CLIENT_DISCONNECT_MSG_ID = 3;
+
+        private wclClientState FState;
+
+        private ManualResetEvent FDisconnectEvent;
+        private Thread FThread;
+        private ManualResetEvent FThreadInitDoneEvent;
+        private int FThreadInitResult;
+
+        // abstract
+        protected abstract int HalConnect();
+        protected abstract int HalDisconnect();
+
+        // events
+        public event wclClientConnectionConnectEvent OnConnect;
+        public event wclClientConnectionDisconnectEvent OnDisconnect;
+
+        private void CommunicationThread()
+        {
+            this.FThreadInitResult = this.HalConnect();
+            wclEvents.SetEvent(this.FThreadInitDoneEvent);
+
+            if (this.FThreadInitResult == wclErrors.WCL_E_SUCCESS)
+            {
+                this.HalCommunicate(this.FDisconnectEvent);
+                this.HalDisconnect();
+            }
+        }
+
+        private void InternalDisconnect(int Reason)
+        {
+            if (this.FState == wclClientState.csConnected)
+            {
+                this.FState = wclClientState.csDisconnecting;
+
+                this.Receiver.Close();
+
+                wclEvents.SetEvent(this.FDisconnectEvent);
+                wclThreads.CloseThread(ref this.FThread);
+                wclEvents.CloseEvent(ref this.FDisconnectEvent);
+
+                this.FState = wclClientState.csDisconnected;
+
+                this.DoDisconnect(Reason);
+            }
+        }
+
+        protected void NotifyClosed(int Reason)
+        {
+            wclClientDisconnectMessage Msg =
+                new wclClientDisconnectMessage(Reason);
+
+            this.Receiver.Post(Msg, false);
+            Msg.Release();
+        }
+
+        protected override void MessageReceived(wclMessage Message)
+        {
+            base.MessageReceived(Message);
+
+            if ((Message.Category == wclMessageCategory.wmcUserGeneric) &&
+                    (Message.Id == WCL_CLIENT_DISCONNECT_MSG_ID))
+                this.InternalDisconnect(((wclClientDisconnectMessage)(Message)).Reason);
+        }
+
+        protected virtual void DoConnect(int Error)
+        {
+            if (this.OnConnect != null)
+                this.OnConnect(this, Error);
+        }
+
+        protected virtual void DoDisconnect(int Reason)
+        {
+            if (this.OnDisconnect != null)
+                this.OnDisconnect(this, Reason);
+        }
+
+        protected virtual int HalCommunicate(EventWaitHandle Event)
+        {
+            wclEvents.WaitEvent(Event);
+
+            return wclErrors.WCL_E_SUCCESS;
+        }
+
+        public wclClientConnection()
+        {
+            this.FState = wclClientState.csDisconnected;
+
+            this.FDisconnectEvent = null;
+            this.FThread = null;
+            this.FThreadInitDoneEvent = null;
+            this.FThreadInitResult = wclErrors.WCL_E_SUCCESS;
+
+            this.OnConnect = null;
+            this.OnDisconnect = null;
+        }
+
+        public int Connect(wclMessageProcessingMethod MessageProcessing)
+        {
+            if (this.FState != wclClientState.csDisconnected)
+                return wclConnectionErrors.WCL_E_CONNECTION_ACTIVE;
+
+            this.FState = wclClientState.csPreparing;
+
+            int Res = this.Receiver.Open(MessageProcessing);
+
+            if (Res == wclErrors.WCL_E_SUCCESS)
+            {
+                this.FDisconnectEvent = wclEvents.CreateManualResetEvent();
+                this.FThreadInitDoneEvent = wclEvents.CreateManualResetEvent();
+
+                if ((this.FDisconnectEvent == null) || (this.FThreadInitDoneEvent == null))
+                    Res = wclConnectionErrors.WCL_E_CONNECTION_UNABLE_CREATE_INIT_EVENT;
+                else
+                {
+                    this.FState = wclClientState.csConnecting;
+
+                    this.FThread = wclThreads.CreateThread(new ThreadStart(this.CommunicationThread));
+                    if (this.FThread == null)
+                        Res = wclConnectionErrors.WCL_E_CONNECTION_UNABLE_START_COMMUNICATION;
+                    else
+                    {
+                        wclEvents.WaitEvent(this.FThreadInitDoneEvent);
+
+                        Res = this.FThreadInitResult;
+                        if (Res != wclErrors.WCL_E_SUCCESS)
+                            wclThreads.CloseThread(ref this.FThread);
+                    }
+                }
+
+                wclEvents.CloseEvent(ref this.FThreadInitDoneEvent);
+
+                if (Res != wclErrors.WCL_E_SUCCESS)
+                {
+                    wclEvents.CloseEvent(ref this.FDisconnectEvent);
+                    this.Receiver.Close();
+                }
+            }
+
+            if (Res != wclErrors.WCL_E_SUCCESS)
+                this.FState = wclClientState.csDisconnected;
+            else
+            {
+                this.FState = wclClientState.csConnected;
+                this.DoConnect(wclErrors.WCL_E_SUCCESS);
+            }
+
+            return Res;
+        }
+
+        public int Disconnect()
+        {
+            if (this.FState != wclClientState.csConnected)
+                return wclConnectionErrors.WCL_E_CONNECTION_NOT_ACTIVE;
+
+            this.InternalDisconnect(wclErrors.WCL_E_SUCCESS);
+
+            return wclErrors.WCL_E_SUCCESS;
+        }
+
+        // properties
+        public wclClientState State
+        {
+            get
+            {
+                return this.FState;
+            }
+        }
     }
 }
