@@ -51,9 +51,8 @@ namespace Program.Tests.Communication
             {
                 Peer.ReceiveTimeout = 5000;
                 Peer.GetStream().Write(Encoding.ASCII.GetBytes("ping"));
-                Assert.True(Wait.For(() => Received != null));
+                Assert.True(Wait.For(() => (Received != null) && (Connected == 1)));
                 Assert.Equal("ping", Received);
-                Assert.Equal(1, Connected);
                 Assert.Equal(1, Server.ClientsCount);
 
                 byte[] Answer = new byte[4];
