@@ -18,6 +18,14 @@ namespace wclCommunication
         {
         }
 
+        // Posts a new message to the receiver and lets it go.
+        protected int PostMessage(wclMessage Message)
+        {
+            int Res = this.FReceiver.Post(Message, false);
+            Message.Release();
+            return Res;
+        }
+
         public wclCustomConnection()
         {
             this.FReceiver = new wclMessageReceiver();

@@ -141,11 +141,7 @@ namespace wclCommunication
 
         protected void NotifyClosed(int Reason)
         {
-            wclClientDisconnectMessage Msg =
-                new wclClientDisconnectMessage(Reason);
-
-            this.Receiver.Post(Msg, false);
-            Msg.Release();
+            this.PostMessage(new wclClientDisconnectMessage(Reason));
         }
 
         protected override void MessageReceived(wclMessage Message)

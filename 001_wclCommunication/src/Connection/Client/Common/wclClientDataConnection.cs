@@ -16,11 +16,7 @@ namespace wclCommunication
 
         protected void NotifyDataReceived(byte[] Data)
         {
-            wclConnectionDataMessage Msg =
-                new wclConnectionDataMessage(Data);
-
-            this.Receiver.Post(Msg, false);
-            Msg.Release();
+            this.PostMessage(new wclConnectionDataMessage(Data));
         }
 
         protected override void MessageReceived(wclMessage Message)
