@@ -362,17 +362,6 @@ namespace wclCommunication
             }
         }
 
-        /// <summary>
-        /// Is true when the client has connected.
-        /// </summary>
-        public bool Connected
-        {
-            get
-            {
-                return FConnected;
-            }
-        }
-
         public event wclObexServerClientGetCompletedEvent OnGetCompleted;
         public event wclObexServerClientOperationProgressEvent OnProgress;
         public event wclObexServerClientPutBeginEvent OnPutBegin;

@@ -3,7 +3,7 @@ using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading.Tasks;
+using System.Threading;
 using wclCommon;
 using wclCommunication;
 using Xunit;
@@ -216,7 +216,10 @@ namespace Program.Tests.Communication
         public void APacketOfLengthZeroIsDroppedNotLoopedOn()
         {
             wclObexFtpClient Ftp = new wclObexFtpClient(new wclTcpClient());
-            Assert.True(Task.Run(() => Ftp.ProcessData(new byte[] { 0xA0, 0x00, 0x00, 0x20 })).Wait(5000));
+            Thread Feed = new Thread(() => Ftp.ProcessData(new byte[] { 0xA0, 0x00, 0x00, 0x20 }));
+            Feed.IsBackground = true;
+            Feed.Start();
+            Assert.True(Feed.Join(5000));
         }
 
         [Fact]

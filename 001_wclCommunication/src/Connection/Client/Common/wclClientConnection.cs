@@ -112,6 +112,9 @@ namespace wclCommunication
         private void CommunicationThread()
         {
             this.FThreadInitResult = this.HalConnect();
+            // Connected before any data or close notification can be handled.
+            if (this.FThreadInitResult == wclErrors.WCL_E_SUCCESS)
+                this.FState = wclClientState.csConnected;
             wclEvents.SetEvent(this.FThreadInitDoneEvent);
 
             if (this.FThreadInitResult == wclErrors.WCL_E_SUCCESS)
@@ -230,10 +233,7 @@ namespace wclCommunication
             if (Res != wclErrors.WCL_E_SUCCESS)
                 this.FState = wclClientState.csDisconnected;
             else
-            {
-                this.FState = wclClientState.csConnected;
                 this.DoConnect(wclErrors.WCL_E_SUCCESS);
-            }
 
             return Res;
         }
