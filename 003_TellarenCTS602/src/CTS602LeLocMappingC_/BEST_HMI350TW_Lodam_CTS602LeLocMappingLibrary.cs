@@ -5,7 +5,7 @@ using Tellaren.CTS602;
 
 namespace Tellaren.CTS602.Mapping
 {
-	public partial class BEST_HMI350TW_Lodam_CTS602LeLocMappingLibrary : global::Tellaren.CTS602.CTS602MappingLibrary
+	public partial class BEST_HMI350TW_Lodam_CTS602LeLocMappingLibrary : global::Tellaren.CTS602.Mapping.CTS602MappingLibrary
 	{
 		[MappingParameterDependencyAttribute("_USER.Output.InletSpeed", new ItemProperty[] {ItemProperty.Value})]
 		[MappingHelperMethodDependencyAttribute("MapRegisterValueNumericDirect")]

@@ -1,8 +1,6 @@
 using Lodam.Core.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
-using Lodam.Mapping.NewInterfaces;		
-using Lodam.Leloc.Values; 
 
 namespace Tellaren.CTS602.Mapping
 {

@@ -1,10 +1,6 @@
-using Lodam.Core.Device;
-using Lodam.Mapping.Interfaces;
-using Lodam.DataFoundation.InterfaceDefinitions;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 using Lodam.Core.Mapping;
-using static Lodam.DataFoundation.InterfaceDefinitions.AppDefs;
 
 namespace Tellaren.CTS602.Mapping
 {

@@ -1,9 +1,4 @@
-using Lodam.Core.Device;
-using Lodam.Core.System;
 using Lodam.Core.Mapping;
-using Lodam.Core.Device.Parameter;
-using Lodam.Core.Device.Register;
-using Lodam.Leloc.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 

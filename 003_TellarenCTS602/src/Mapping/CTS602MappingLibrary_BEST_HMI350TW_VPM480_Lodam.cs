@@ -2,12 +2,7 @@ namespace Tellaren.CTS602.Mapping
 {
     #region Imported Namespaces
     using global::Tellaren.CTS602.Mapping;
-    using Lodam.Core.Alarms;
-    using Lodam.Core.Device;
-    using Lodam.Core.ErrorHandling;
     using Lodam.Core.Mapping;
-    using Lodam.Core.Resources;
-    using Lodam.Leloc.Alarms;
     using Lodam.Mapping.Mapping;
     using Lodam.Mapping.Models;
     using System;

@@ -7,7 +7,7 @@ namespace Tellaren.CTS602.Mapping
 {
     [Obfuscation(Exclude = true, Feature = "all")]
     [MappingLibraryIdentity("745ef48c370536aa8499db860965f7a0f22dcc4e", CodeGenTime.Unknown, new string[]{ "BEST", "HMI350TW", "VPM480" })]
-    public class BEST_HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
+    public partial class BEST_HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
     {
         [Lodam.Mapping.Mapping.RegisterMappingAttribute("AirFlow.InletAct", MappingAttrFlags.ReadOnly)]
         [MappingParameterDependency("_USER.AirFlow.InletAct", new ItemProperty[] { ItemProperty.Value })]

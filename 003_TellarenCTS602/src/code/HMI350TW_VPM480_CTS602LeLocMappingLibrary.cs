@@ -11,7 +11,7 @@ namespace Tellaren.CTS602.Mapping
 {
 	[Obfuscation(Exclude = true, Feature = "all")]
 	[MappingLibraryIdentity("745ef48c370536aa8499db860965f7a0f22dcc4e", (CodeGenTime)0, new string[] { "HMI350TW", "VPM480" })]
-	public class HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
+	public partial class HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
 	{
 	// *****************************
 	// * ValueTranslator functions *

@@ -1,6 +1,5 @@
 using Tellaren.CTS602.Mapping;
 using Lodam.Core.Mapping;
-using Lodam.Core.AbstractConfiguration;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 namespace Tellaren.CTS602.Mapping

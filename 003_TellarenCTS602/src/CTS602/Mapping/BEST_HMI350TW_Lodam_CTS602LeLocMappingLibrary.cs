@@ -1,23 +1,15 @@
 using Lodam.Core;
-using Lodam.Core.TypeSupport;
-using Lodam.Alarm;
-using Lodam.Configuration;
-using Lodam.Controller;
 using Lodam.Device;
-using Lodam.Leloc.Library;
-using Lodam.Leloc.Library.ConfigurationProposals;
-using Lodam.Log;
 using Lodam.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
-using Lodam.Mapping.Resources;
 
 
 namespace Tellaren.CTS602.Mapping
 {
 	[System.Reflection.Obfuscation(Exclude = true, Feature = "all")]
 	[Lodam.Mapping.Mapping.MappingLibraryIdentityAttribute("745ef48c370536aa8499db860965f7a0f22dcc4e", Lodam.Mapping.Mapping.CodeGenTime.ExecuteCodeGenOnCollect, new string[] { "BEST", "HMI350TW", "Lodam"}) ]
-	public class BEST_HMI350TW_Lodam_CTS602LeLocMappingLibrary : CTS602MappingLibrary
+	public partial class BEST_HMI350TW_Lodam_CTS602LeLocMappingLibrary : CTS602MappingLibrary
 	{
 		//**************************************************************************************************************************
 		//

@@ -1,16 +1,9 @@
 namespace Tellaren.CTS602.Mapping
 {
-    using global::Lodam.Core.Emulator;
-    using global::Lodam.Core.Enums;
-    using global::Lodam.Core.Items.Variables;
-    using global::Lodam.Core.Logic;
     using global::Lodam.Core.Mapping;
     using global::Lodam.Mapping.Mapping;
-    using global::Lodam.Mapping.Mapping.CommandMappings;
-    using global::Lodam.Mapping.Mapping.Logic;
     using global::Lodam.Mapping.Models;
     using LeLoc = Lodam.Leloc;
-    using MappingLibraryBase = global::Lodam.Mapping.Mapping.MappingLibraryBase;
 
     public partial class HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
     {

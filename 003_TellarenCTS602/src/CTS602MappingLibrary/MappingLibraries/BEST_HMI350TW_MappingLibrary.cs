@@ -1,8 +1,6 @@
 using Lodam.Mapping.Models;
 using Lodam.Mapping.Mapping;
 using Lodam.Core.Mapping;
-using Lodam.Core.Configuration;
-using Lodam.Core.DataTypes;
 
 namespace Tellaren.CTS602.Mapping
 {

@@ -1,10 +1,10 @@
-using Ixnemex.Core.Mapping;
-using Ixnemex.Mapping.Mapping;
-using Ixnemex.Mapping.Models;
+using Lodam.Core.Mapping;
+using Lodam.Mapping.Mapping;
+using Lodam.Mapping.Models;
 
 namespace Tellaren.CTS602.Mapping
 {
-    public partial class HMI350TW_Ixnemex_VPM480_CTS602LeLocMappingLibrary: CTS602MappingLibrary
+    public partial class HMI350TW_Lodam_VPM480_CTS602LeLocMappingLibrary: CTS602MappingLibrary
     {
         #region REGISTER MAPPINGS
 

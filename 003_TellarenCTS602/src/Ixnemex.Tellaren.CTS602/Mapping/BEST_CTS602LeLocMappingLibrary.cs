@@ -1,6 +1,6 @@
-using Ixnemex.Core.Mapping;
-using Ixnemex.Mapping.Mapping;
-using Ixnemex.Mapping.Models;
+using Lodam.Core.Mapping;
+using Lodam.Mapping.Mapping;
+using Lodam.Mapping.Models;
 
 namespace Tellaren.CTS602.Mapping
 {

@@ -2,13 +2,6 @@ using Lodam.Mapping.Models;
 using Lodam.Mapping.Mapping;
 
 using Lodam.Core.Mapping;
-using Lodam.DataFoundation.Values;
-using Lodam.DataFoundation.Exceptions;
-using Lodam.Device.Alarms;
-using Lodam.Leloc.Mapping;
-using Lodam.Leloc.Mapping.Decorators;
-using Lodam.Leloc.Mapping.Models;
-using Lodam.Leloc.Mapping.Helpers;
 using Tellaren.CTS602.Mapping;
 
 namespace Tellaren.CTS602.Mapping

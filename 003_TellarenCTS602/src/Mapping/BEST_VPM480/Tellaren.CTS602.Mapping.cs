@@ -1,10 +1,6 @@
-using Lodam.Core.Alarms.Models.Mapping;
 using Lodam.Core.Mapping;
-using Lodam.Core.Mapping.Models.Types;
-using Lodam.Core.Mapping.Models.Translations;
 using Lodam.Mapping.Models;
 using Lodam.Mapping.Mapping;
-using Lodam.Mapping.Mapping.Attributes;
 using static System.BitConverter;
 
 namespace Tellaren.CTS602.Mapping

@@ -4,7 +4,6 @@ using Lodam.Mapping.Models;
 using Lodam.Core.Mapping;
 using Lodam.Alarms;
 using Lodam.Core;
-using Lodam.Device.Models;
 using Lodam.Device;
 
 namespace Tellaren.CTS602.Mapping

@@ -7,7 +7,7 @@ namespace Tellaren.CTS602.Mapping
 {
     [Obfuscation(Exclude = true, Feature = "all")]
     [MappingLibraryIdentity(productDataHash: "745ef48c370536aa8499db860965f7a0f22dcc4e", applicationIds: new[] { "BEST", "HMI350TW", "Lodam", "VPM480" })]
-    public class BEST_HMI350TW_Lodam_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
+    public partial class BEST_HMI350TW_Lodam_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
     {
         /// <summary>
         /// Maps a register based on the parameter value _USER.AirQual.RH_TimeOut as the main source.

@@ -1,23 +1,11 @@
 namespace Tellaren.CTS602.Mapping
 {
   using Lodam.Mapping.Mapping;
-  using Lodam.Mapping.Ops;
   using Lodam.Mapping.Models;
   using Lodam.Core.Mapping;
-  using Lodam.Core.Mapping.Models;
-  using Lodam.Core.Enums;
-  using Lodam.Logging;
-  using Lodam.Util;
-  using Lodam.Core.Ext;
-  using Lodam.Device.Ops;
-  using Lodam.Core.Core;
-  using Lodam.Device.Models;
   using Lodam.Device;
   using Lodam.Leloc;
-  using Lodam.Logging.Enums;
-  using Lodam.Device.Mapping.Devices;
   using Lodam.Alarms;
-  using Lodam.Device.Models.Parameters;
 
   public partial class BEST_HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
     {

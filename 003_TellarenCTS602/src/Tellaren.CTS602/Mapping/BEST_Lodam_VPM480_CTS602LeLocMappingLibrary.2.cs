@@ -1,11 +1,8 @@
 using System.Collections.Concurrent;
 using System.Diagnostics.CodeAnalysis;
-using Lodam.Core.Logging;
-using Lodam.Core.Common;
 using Lodam.Core.Mapping;
 using Lodam.Alarms.Core;
 using Lodam.Device;
-using Lodam.DataFoundation.Models.Data;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 

@@ -6,18 +6,15 @@ namespace Tellaren.CTS602.Mapping
     using Lodam.Alarms;
     using Lodam.Core;
     using Lodam.Core.Mapping;
-    using Lodam.Device.Mapping.Managed;
     using Lodam.Leloc;
     using Lodam.Mapping.Mapping;
     using Lodam.Mapping.Models;
     using Object = System.Object;
-    using Map = ValueMapping;
     using String = System.String;
     using Int16 = System.Int16;
     using Int32 = System.Int32;
     using Int64 = System.Int64;
     using Single = System.Single;
-    using ScaleFormats = Lodam.Device.Mapping.Managed.ScaleFormats;
 
     #region MappingPackage
     public partial class BEST_VPM480_CTS602LeLocMappingLibrary: CTS602MappingLibrary

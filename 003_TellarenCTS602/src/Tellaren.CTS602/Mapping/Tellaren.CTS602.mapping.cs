@@ -3,7 +3,6 @@ namespace Tellaren.CTS602.Mapping;
 
 using Lodam.Core.Mapping;
 using Lodam.Mapping.Mapping;
-using Lodam.Mapping.Mapping.Enums;
 using Lodam.Mapping.Models;
 
 public partial class BEST_Lodam_CTS602LeLocMappingLibrary : CTS602MappingLibrary

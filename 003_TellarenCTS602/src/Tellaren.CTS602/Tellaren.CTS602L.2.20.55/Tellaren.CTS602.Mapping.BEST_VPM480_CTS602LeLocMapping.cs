@@ -3,7 +3,7 @@ namespace Tellaren.CTS602.Mapping {
     [Lodam.Mapping.Mapping.MappingLibraryIdentityAttribute("745ef48c370536aa8499db860965f7a0f22dcc4e", Lodam.Mapping.Mapping.CodeGenTime.Interpreted, new string[] {
             "BEST",
             "VPM480"})]
-    public class BEST_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary {
+    public partial class BEST_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary {
         #region Registers
       
         #endregion

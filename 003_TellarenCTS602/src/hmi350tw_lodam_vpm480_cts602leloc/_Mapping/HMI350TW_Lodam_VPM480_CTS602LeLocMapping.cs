@@ -1,7 +1,5 @@
 using Lodam.Core.Mapping;
 using Lodam.Device;
-using Lodam.Leloc.Data;
-using Lodam.Leloc.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 using Tellaren.CTS602.Mapping;

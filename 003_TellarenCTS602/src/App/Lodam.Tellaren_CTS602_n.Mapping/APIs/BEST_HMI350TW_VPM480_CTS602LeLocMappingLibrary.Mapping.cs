@@ -2,16 +2,10 @@
 
 namespace Tellaren.CTS602.Mapping
 {
-    using Lodam.Mapping.Helpers;
     using Lodam.Mapping.Mapping;
-    using Lodam.Mapping.Loading;
     using Lodam.Core.Mapping;
-    using Lodam.Core.Structure;
-    using Lodam.Mapping.Mapping.Helpers;
     using Lodam.Mapping.Models;
-    using Lodam.Mapping.Adapters;
     using Lodam.Device;
-    using Lodam.Device.AccessLayer.Enums;
 
     public partial class BEST_HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
     {

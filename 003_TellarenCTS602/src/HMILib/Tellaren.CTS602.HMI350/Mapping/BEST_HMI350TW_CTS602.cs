@@ -1,6 +1,5 @@
 namespace Tellaren.CTS602.Mapping {
     using System;
-    using Lodam.Leloc.Mapping;
     using Lodam.Core.Mapping;
     using global::Lodam.Mapping.Mapping;
 

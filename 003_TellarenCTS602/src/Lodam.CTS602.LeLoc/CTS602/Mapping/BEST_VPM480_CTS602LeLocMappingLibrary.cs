@@ -1,12 +1,8 @@
 namespace Tellaren.CTS602.Mapping
 {
     using Lodam.Core.Mapping;
-    using Lodam.Core.Model;
-    using Lodam.LeLoc.Model;
     using Lodam.Mapping.Mapping;
     using Lodam.Mapping.Models;
-    using Tellaren.CTS602.Configuration;
-    using Tellaren.CTS602.Model;
     using System.Collections.Concurrent;
 
 

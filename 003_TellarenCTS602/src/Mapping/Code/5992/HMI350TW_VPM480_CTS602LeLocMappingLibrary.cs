@@ -1,14 +1,8 @@
 using Lodam.Mapping.Mapping;
 using Lodam.Alarms;
 using Lodam.Core.Mapping;
-using Lodam.Core.Utilities;
-using Lodam.Device.Device;
-using Lodam.Device.Device.Program;
-using Lodam.Device.Device.PropertyGrid;
 using Lodam.Leloc;
-using Lodam.Mapping.Core.Utilities;
 using Lodam.Mapping.Models;
-using Lodam.Mapping.Properties;
 
 namespace Tellaren.CTS602.Mapping
 {

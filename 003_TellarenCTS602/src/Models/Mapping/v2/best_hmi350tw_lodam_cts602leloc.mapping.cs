@@ -1,13 +1,8 @@
 using Lodam.Mapping.Mapping;
 using System;
-using Lodam.Core.Controllers.WriteParameterValue;
-using Lodam.Core.Device;
-using Lodam.Core.GeneralController;
-using Lodam.Core.Logging;
 using Lodam.Core.Mapping;
 using Lodam.Core.Models;
 using Lodam.Mapping.Models;
-using Lodam.Core.Device.IO;
 
 namespace Tellaren.CTS602.Mapping
 {

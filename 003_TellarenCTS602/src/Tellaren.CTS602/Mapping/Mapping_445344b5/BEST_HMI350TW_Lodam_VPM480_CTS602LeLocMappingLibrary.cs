@@ -2,7 +2,6 @@ namespace Tellaren.CTS602.Mapping
 {
     using System.Diagnostics.CodeAnalysis;
     using Lodam.Core.Mapping;
-    using Lodam.Core.Device;
     using Lodam.Mapping.Mapping;
     using Lodam.Mapping.Models;
 

@@ -1,10 +1,7 @@
 using Lodam.Core.Mapping;
-using Lodam.Core.Mapping.Converters;
 using Lodam.Device;
 using Lodam.Mapping.Mapping;
-using Lodam.Mapping.Mapping.MappingHelpers;
 using Lodam.Mapping.Models;
-using Lodam.Mapping.Models.MappingEnum;
 
 namespace Tellaren.CTS602.Mapping
 {

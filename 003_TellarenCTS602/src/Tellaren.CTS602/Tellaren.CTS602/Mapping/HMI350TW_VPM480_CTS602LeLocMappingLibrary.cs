@@ -1,9 +1,5 @@
 namespace Tellaren.CTS602.Mapping
 {
-    using Lodam.Core.Device;
-    using Lodam.Core.Device.MemoryRegister;
-    using Lodam.Core.Device.Parameters;
-    using Lodam.Mapping.Common.Mapping;
     using Lodam.Mapping.Mapping;
     using Lodam.Mapping.Models;
 

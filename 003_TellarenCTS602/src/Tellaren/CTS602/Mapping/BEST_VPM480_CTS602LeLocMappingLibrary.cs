@@ -9,15 +9,8 @@ namespace Tellaren.CTS602.Mapping
     using Lodam.Core.Mapping;
     using Lodam.Mapping.Mapping;
     using Lodam.Mapping.Models;
-    using Lodam.Device.Mapping;
-    using Lodam.DataFoundation.Entities;
-    using Lodam.DataFoundation.ControlTypes;
-    using Lodam.DataFoundation.ProductItems;
 
-    using Lodam.DataFoundation.LeapInPro;
-    using Lodam.Core.Mapping.MathCalc;
     using Lodam.Mapping;
-    using Lodam.DataFoundation.Peeks;
 
 #region BestDevice 
     public partial class BEST_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary

@@ -18,7 +18,6 @@
 using System;
 using global::System.Collections.Generic;
 using global::Lodam.Mapping.Mapping;
-using global::Lodam.Core.Helpers;
 using global::Lodam.Core.Mapping;
 using global::Lodam.Mapping.Models;
 
@@ -38,7 +37,7 @@ namespace Tellaren.CTS602.Mapping
   /// </remarks>
   [System.Reflection.Obfuscation(Exclude = true, Feature = "all")]
   [MappingLibraryIdentity("745ef48c370536aa8499db860965f7a0f22dcc4e", CodeGenTime.Present, "HMI350TW", "VPM480")]
-  public class HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
+  public partial class HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
   {
     #region Methods
 

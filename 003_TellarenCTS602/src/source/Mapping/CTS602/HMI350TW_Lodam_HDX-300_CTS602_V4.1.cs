@@ -1,7 +1,5 @@
 using System;
 using Lodam.Mapping.Mapping;
-using Lodam.Leloc.LeLoc;
-using Lodam.Core.Extensions;
 using Lodam.Core.Mapping;
 using Lodam.Mapping.Models;
 namespace Tellaren.CTS602.Mapping

@@ -2,21 +2,10 @@
 
 namespace Tellaren.CTS602.Mapping {
   using System;
-  using Cerberus.LeLoc.Value;
-  using Cerberus.LeLoc.Value.Ext;
-  using Lodam.Alarms.Contracts;
   using Lodam.Core;
   using Lodam.Core.Mapping;
-  using Lodam.DataFoundation.Core;
-  using Lodam.DataFoundation.Impl;
-  using Lodam.DataFoundation.Impl.SearchString;
-  using Lodam.DataFoundation.Services.Update;
-  using Lodam.Device.LoopControlModel;
-  using Lodam.LeLoc.Extensions;
   using Lodam.Mapping.Mapping;
-  using Lodam.Mapping.Mapping.Transform;
   using Lodam.Mapping.Models;
-  using PhidNameConstants;
   using Tellaren.CTS602;
 
   public partial class BEST_Lodam_VPM480_CTS602LeLocMappingLibrary : Tellaren.CTS602.Mapping.CTS602MappingLibrary

@@ -1,23 +1,7 @@
 using Lodam.Mapping.Mapping;
-using Lodam.Mapping.Enums;
-using Lodam.Mapping.Helpers;
-using Lodam.Mapping.Custom;
-using Lodam.Mapping.Models.Alarms;
-using Lodam.Mapping.Models.Events;
-using Lodam.Mapping.Events.Interface;
-using Lodam.Alarms.Interface;
-using Lodam.Alarms.Structures;
 
-using IAlarmEvent = Lodam.Log.Loggable.Event.IAlarmEvent;
-using IAlarmAreaStatusEvent = Lodam.Log.Loggable.Event.IAlarmAreaStatusEvent;
-using IEventEvent = Lodam.Log.Loggable.Event.IEventEvent;
-using IPluginEvent = Lodam.Log.Loggable.Event.IPluginEvent;
-using IPortEvent = Lodam.Log.Loggable.Event.IPortEvent;
-using ISystemEvent = Lodam.Log.Loggable.Event.ISystemEvent;
-using IPasswordRequestEvent = Lodam.Log.Loggable.Event.IPasswordRequestEvent;
-using Mapping = Lodam.Mapping.Mapping.Mapping;
 
-namespace Acme.CTS602.Mapping
+namespace Tellaren.CTS602.Mapping
 {
     public partial class BEST_HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
     {

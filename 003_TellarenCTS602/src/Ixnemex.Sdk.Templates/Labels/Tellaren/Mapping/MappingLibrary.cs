@@ -1,11 +1,9 @@
 using System;
-using Ixnemex.Core;
-using Ixnemex.Core.Collections;
-using Ixnemex.Core.Mapping;
-using Ixnemex.Mapping.Mapping;
-using Ixnemex.Mapping.Models;
+using Lodam.Core;
+using Lodam.Core.Mapping;
+using Lodam.Mapping.Mapping;
+using Lodam.Mapping.Models;
 
-using Tellaren.CTS602.Define;
 
 namespace Tellaren.CTS602.Mapping
 {

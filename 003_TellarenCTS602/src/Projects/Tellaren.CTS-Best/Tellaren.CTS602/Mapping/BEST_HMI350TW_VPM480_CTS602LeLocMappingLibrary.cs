@@ -1,6 +1,5 @@
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
-using Tellaren.CTS602.Mapping.Shared;
 using System;
 
 namespace Tellaren.CTS602.Mapping

@@ -2,33 +2,10 @@
 
 namespace Tellaren.CTS602.Mapping
 {
-    using Lodam.Core.Collections;
-    using Lodam.Core.Data;
-    using Lodam.Core.Data.Helpers;
-    using Lodam.Core.Log;
     using Lodam.Core.Mapping;
-    using Lodam.Core.Models.ViewModels;
-    using Lodam.Core.Types;
-    using Lodam.DataFoundation.Helpers;
-    using Lodam.DataFoundation.Mapping;
-    using Lodam.Device.Data;
-    using Lodam.Device.Device;
-    using Lodam.Device.Device.AlarmSubsystem;
-    using Lodam.Device.Device.NAS;
-    using Lodam.Device.Device.ProductFamily;
-    using Lodam.Device.Device.ProductFamily.AlarmDevice;
-    using Lodam.Device.Models.Temporary;
-    using Lodam.Device.Models.Tenant;
-    using Lodam.Device.Models.Topology;
-    using Lodam.Device.Models.UMLAlarm;
-    using Lodam.Device.Mqtt;
-    using Lodam.Leloc.Device.Data;
-    using Lodam.Leloc.Device.Models.Register;
-    using Lodam.Leloc.Device.Models.RuntimeTag;
     using Lodam.Mapping.Mapping;
     using Lodam.Mapping.Models;
 
-    using static Lodam.Core.Data.Helpers.PublicHelper;
 
     public partial class BEST_Lodam_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
     {

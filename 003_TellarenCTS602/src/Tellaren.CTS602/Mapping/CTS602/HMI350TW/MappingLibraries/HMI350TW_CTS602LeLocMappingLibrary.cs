@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 
 using Lodam;
-using Lodam.Data;
 using Lodam.Core;
 using Lodam.Core.Mapping;
 using Lodam.Mapping;

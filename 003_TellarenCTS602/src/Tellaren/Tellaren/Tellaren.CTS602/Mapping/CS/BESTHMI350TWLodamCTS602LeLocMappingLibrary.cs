@@ -1,19 +1,10 @@
 using Lodam.Core.Mapping;
 
 using Lodam.Core;
-using Lodam.Core.Communication;
 using Lodam.Device;
-using Lodam.Device.DataSources;
-using Lodam.Device.Services;
 
-using Lodam.Core.MultiLanguage;
-using Lodam.Device.Parameters;
 
-using Lodam.Device.Exceptions;
-using Lodam.Alarms.Device;
 
-using Lodam.Core.Logger;
-using Lodam.DataFoundation.DataLogging;
 
 
 

@@ -1,15 +1,10 @@
 using System;
 using Lodam.Alarms;
 using Lodam.Core;
-using Lodam.Core.Data;
-using Lodam.Alarms.Alarms;
-using Lodam.DataFoundation.DataMap;
-using Lodam.Leloc.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 using Tellaren.CTS602.Mapping;
 using Lodam.Core.Mapping;
-using Lodam.DataFoundation.Resx;
 
 namespace Tellaren.CTS602.Mapping
 { 

@@ -1,13 +1,9 @@
 namespace Tellaren.CTS602.Mapping {
     using System;
     using System.Reflection;
-    using Lodam.Core.Conversion;
     using Lodam.Core.Mapping;
-    using Lodam.Core.Primitives;
-    using Lodam.DataFoundation.Helpers;
     using Lodam.Mapping.Models;
     using Lodam.Mapping.Mapping;
-    using Lodam.Alarms.Mapping;
 
     /// <summary>
     /// Mapping rules for BEST version of device CTS602 mapping 

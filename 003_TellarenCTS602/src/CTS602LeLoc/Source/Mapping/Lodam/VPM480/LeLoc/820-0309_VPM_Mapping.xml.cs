@@ -2,12 +2,9 @@ namespace Tellaren.CTS602.Mapping
 {
     using System.ComponentModel;
     using Lodam.Core;
-    using Lodam.Core.Commands;
-    using Lodam.Core.DataFoundation;
     using Lodam.Core.Mapping;
     using Lodam.Core.Models;
     using Lodam.DataFoundation;
-    using Lodam.DataFoundation.DynamicAlarms;
     using Lodam.Mapping.Mapping;
     using Lodam.Mapping.Models;
 

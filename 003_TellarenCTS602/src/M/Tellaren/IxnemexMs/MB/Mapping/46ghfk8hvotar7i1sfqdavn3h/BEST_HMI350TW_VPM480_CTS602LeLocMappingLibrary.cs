@@ -1,8 +1,8 @@
 namespace Tellaren.CTS602.Mapping
 {
-    using Ixnemex.Core.Mapping;
-    using Ixnemex.Mapping.Mapping;
-    using Ixnemex.Mapping.Models;
+    using Lodam.Core.Mapping;
+    using Lodam.Mapping.Mapping;
+    using Lodam.Mapping.Models;
 
     public partial class BEST_HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
     {

@@ -2,15 +2,10 @@
 
 using Lodam.Core.Mapping;
 using Lodam.Device;
-using Lodam.Mapping.Types;
 using Lodam.DataFoundation;
 using Lodam.Alarms;
-using Lodam.Device.LeLoc.Mapping.Types;
 using Lodam.Mapping.Mapping;
-using Lodam.Mapping.MappingCollections;
 using Lodam.Mapping.Models;
-using Lodam.Mapping.OEMAdhoc;
-using Lodam.Mapping.ValueTransformers;
 using System.Runtime.Serialization.Json;
 
 #endregion

@@ -2,10 +2,7 @@ using System.Linq;
 
 using Lodam.Mapping.Mapping;
 using Lodam.Core;
-using Lodam.Core.Conversion;
-using Lodam.DataFoundation.Conversion;
 
-using Lodam.Leloc.ApplicationSettings;
 
 namespace Tellaren.CTS602.Mapping
 {
