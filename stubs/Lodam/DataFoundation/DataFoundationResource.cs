@@ -2,6 +2,7 @@
 // device log, LELOC) a product plug-in ships.
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Reflection;
 
 namespace Lodam.DataFoundation
@@ -30,7 +31,7 @@ namespace Lodam.DataFoundation
 
         public virtual Stream GetResource(ResourceIdentifier identifier, string version, string language, string fileName)
         {
-            throw new NotImplementedException();
+            return Client.GetResource(identifier, version, language, fileName);
         }
 
         public Stream GetResource(ResourceIdentifier identifier, string fileName) => GetResource(identifier, null, null, fileName);
@@ -51,15 +52,51 @@ namespace Lodam.DataFoundation
         {
             Assembly = assembly;
             ResourceName = resourceName;
+            FallbackLanguage = fallbackLanguage;
         }
 
         public Assembly Assembly { get; }
 
         public string ResourceName { get; }
 
+        public string FallbackLanguage { get; }
+
+        /// <summary>
+        /// The zip entry identifier/version/language/fileName (the parts given) as a seekable stream; without the
+        /// language, the fallback language is tried, then no language; null when there is no such entry.
+        /// </summary>
         public Stream GetResource(ResourceIdentifier identifier, string version, string language, string fileName)
         {
-            throw new NotImplementedException();
+            using (Stream zipStream = Assembly.GetManifestResourceStream(ResourceName))
+            {
+                if (zipStream == null)
+                {
+                    return null;
+                }
+                using (var zip = new ZipArchive(zipStream, ZipArchiveMode.Read))
+                {
+                    foreach (string lang in new[] { language, FallbackLanguage, null })
+                    {
+                        ZipArchiveEntry entry = zip.GetEntry(EntryName(identifier.ToString(), version, lang, fileName));
+                        if (entry != null)
+                        {
+                            var stream = new MemoryStream();
+                            using (Stream entryStream = entry.Open())
+                            {
+                                entryStream.CopyTo(stream);
+                            }
+                            stream.Position = 0;
+                            return stream;
+                        }
+                    }
+                    return null;
+                }
+            }
+        }
+
+        private static string EntryName(params string[] parts)
+        {
+            return string.Join("/", Array.FindAll(parts, p => !string.IsNullOrEmpty(p)));
         }
     }
 }

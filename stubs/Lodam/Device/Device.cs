@@ -1,5 +1,7 @@
 // Stand-in for the Lodam framework (Lodam.Device): the device date-time and device handling a product plug-in provides.
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using Lodam.Core.Models;
 
 namespace Lodam.Device.DateTime
@@ -40,6 +42,18 @@ namespace Lodam.Device.DeviceHandling
         public IDictionary<string, Parameter> Parameters { get; }
 
         public IDictionary<string, Register> Registers { get; }
+
+        /// <summary>The application version read from the app-version register; null before it is read.</summary>
+        public string ApplicationVersion =>
+            Registers.TryGetValue(AppVersionRegisterId, out Register register) && register is RegisterNumeric numeric && !double.IsNaN(numeric.ActualValue)
+                ? numeric.ActualValue.ToString(CultureInfo.InvariantCulture)
+                : null;
+
+        /// <summary>The registers whose values may be transferred to the device: the writable ones the product allows.</summary>
+        public IEnumerable<Register> GetTransferableRegisters(bool isExpertLevel)
+        {
+            return Registers.Values.Where(r => !r.IsReadOnly && IsDeviceRegisterValueTransferAllowed(r, isExpertLevel)).ToList();
+        }
 
         protected abstract bool IsDeviceRegisterValueTransferAllowed(Register register, bool isExpertLevel);
     }

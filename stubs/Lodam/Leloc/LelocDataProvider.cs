@@ -1,6 +1,8 @@
-// Stand-in for the Lodam framework (Lodam.Leloc.DataProvider.LelocDataProvider): reads a product's LELOC file.
+// Stand-in for the Lodam framework (Lodam.Leloc.DataProvider.LelocDataProvider): reads a product's LELOC file (the
+// plain shape described at the top of 003_TellarenCTS602/DataFoundation/Leloc/CTS_602.xml).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Resources;
 using System.Xml;
 using System.Xml.XPath;
@@ -10,15 +12,16 @@ namespace Lodam.Leloc.DataProvider
 {
     public class LelocDataProvider
     {
+        private readonly XPathDocument _document;
+
+        private readonly string[] _applications;
+
+        /// <summary>Reads the whole file here: the caller closes its stream afterwards.</summary>
         public LelocDataProvider(XmlReader xmlReader, bool keepTextIds, IEnumerable<string> applications, ResourceManager[] resourceManagers)
         {
-            Document = new XPathDocument(xmlReader);
-            Applications = applications;
+            _document = new XPathDocument(xmlReader);
+            _applications = applications?.ToArray();
         }
-
-        public XPathDocument Document { get; }
-
-        public IEnumerable<string> Applications { get; }
 
         public bool ExpertParameterFlagRequired { get; set; }
 
@@ -26,19 +29,48 @@ namespace Lodam.Leloc.DataProvider
 
         public Func<XPathNavigator, bool> IsReadOnlyFunc { get; set; }
 
+        /// <summary>The register elements, without the ones IsNotUsedFunc drops.</summary>
+        internal IEnumerable<XPathNavigator> RegisterElements =>
+            Select("/leloc/registers/register").Where(e => IsNotUsedFunc == null || !IsNotUsedFunc(e));
+
+        /// <summary>The parameter elements of the given applications (all when none are given).</summary>
+        internal IEnumerable<XPathNavigator> ParameterElements =>
+            Select("/leloc/parameters/parameter").Where(IsOfApplications);
+
+        internal bool IsReadOnly(XPathNavigator registerElement) => IsReadOnlyFunc != null && IsReadOnlyFunc(registerElement);
+
+        internal static string RegisterId(XPathNavigator registerElement) =>
+            registerElement.GetAttribute("groupname", string.Empty) + "." + registerElement.GetAttribute("name", string.Empty);
+
+        internal IEnumerable<XPathNavigator> Select(string xpath) => _document.CreateNavigator().Select(xpath).Cast<XPathNavigator>().Select(n => n.Clone());
+
+        /// <summary>Parameter id to the register it is mapped from, for the parameters given.</summary>
         public IDictionary<string, string> GetParameterMappings(IDictionary<string, Parameter> parameters, IDictionary<string, string> functions)
         {
-            throw new NotImplementedException();
+            return ParameterElements.Where(e => e.GetAttribute("register", string.Empty) != string.Empty && parameters.ContainsKey(e.GetAttribute("id", string.Empty)))
+                                    .ToDictionary(e => e.GetAttribute("id", string.Empty), e => e.GetAttribute("register", string.Empty));
         }
 
+        /// <summary>Register id to the parameter it is mapped from, for the registers given.</summary>
         public IDictionary<string, string> GetRegisterMappings(IDictionary<string, Register> registers)
         {
-            throw new NotImplementedException();
+            var mappings = new Dictionary<string, string>();
+            foreach (XPathNavigator e in ParameterElements.Where(e => registers.ContainsKey(e.GetAttribute("register", string.Empty))))
+            {
+                mappings.TryAdd(e.GetAttribute("register", string.Empty), e.GetAttribute("id", string.Empty));
+            }
+            return mappings;
         }
 
         public IList<string> GetMappingHelperMethods()
         {
-            throw new NotImplementedException();
+            return Select("/leloc/functions/function").Select(e => e.GetAttribute("name", string.Empty)).ToList();
+        }
+
+        private bool IsOfApplications(XPathNavigator element)
+        {
+            string applications = element.GetAttribute("applications", string.Empty);
+            return _applications == null || applications == string.Empty || applications.Split(',').Intersect(_applications).Any();
         }
     }
 

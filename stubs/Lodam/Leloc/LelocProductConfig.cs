@@ -1,6 +1,9 @@
 // Stand-in for the Lodam framework (Lodam.Leloc): the product configuration the host builds from a LELOC file.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Xml.XPath;
 using Lodam.Alarms.Models;
 using Lodam.Core.Models;
 using Lodam.Core.SetupVariants;
@@ -35,6 +38,26 @@ namespace Lodam.Leloc.DataProvider
         {
             ProductName = productName;
             DataProvider = dataProvider;
+            foreach (XPathNavigator e in dataProvider.RegisterElements)
+            {
+                string id = LelocDataProvider.RegisterId(e);
+                Registers[id] = new RegisterNumeric(id)
+                {
+                    IsReadOnly = dataProvider.IsReadOnly(e),
+                    MinValue = ToDouble(e, "min"),
+                    MaxValue = ToDouble(e, "max"),
+                    DefaultValue = ToDouble(e, "default")
+                };
+            }
+            foreach (XPathNavigator e in dataProvider.ParameterElements)
+            {
+                string id = e.GetAttribute("id", string.Empty);
+                Parameters[id] = new Parameter(id) { DisplayFormat = e.GetAttribute("format", string.Empty) };
+            }
+            foreach (XPathNavigator e in dataProvider.Select("/leloc/functions/function"))
+            {
+                Functions[e.GetAttribute("name", string.Empty)] = e.GetAttribute("target", string.Empty);
+            }
         }
 
         public string ProductName { get; }
@@ -49,14 +72,26 @@ namespace Lodam.Leloc.DataProvider
 
         public IDictionary<string, string> Functions { get; } = new Dictionary<string, string>();
 
+        /// <summary>The parameters, and each view's id with the ids of its parameters that are there.</summary>
         public void GetParametersAndViews(out IList<Parameter> parameters, out IDictionary<string, IList<string>> views)
         {
-            throw new NotImplementedException();
+            parameters = Parameters.Values.ToList();
+            views = DataProvider.Select("/leloc/views/view").ToDictionary(
+                v => v.GetAttribute("id", string.Empty),
+                v => (IList<string>)v.Select("parameter").Cast<XPathNavigator>().Select(p => p.GetAttribute("id", string.Empty)).Where(Parameters.ContainsKey).ToList());
         }
 
         public IEnumerable<AlarmType> GetAlarmTypes()
         {
-            throw new NotImplementedException();
+            return DataProvider.Select("/leloc/alarmtypes/alarmtype")
+                               .Select(e => new AlarmType(e.ToInt("code"), e.ToInt("id"),
+                                   e.GetAttribute("severity", string.Empty).Split(',').Select(s => Enum.Parse<AlarmSeverity>(s))))
+                               .ToList();
+        }
+
+        private static double ToDouble(XPathNavigator element, string attribute)
+        {
+            return double.TryParse(element.GetAttribute(attribute, string.Empty), NumberStyles.Float, CultureInfo.InvariantCulture, out double value) ? value : double.NaN;
         }
     }
 }
