@@ -54,21 +54,7 @@ namespace Lodam.Core.Models
 
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public double GetValue(ItemProperty property)
-        {
-            switch (property)
-            {
-                case ItemProperty.User: return UserValue;
-                case ItemProperty.Default: return DefaultValue;
-                case ItemProperty.Min: return MinValue;
-                case ItemProperty.Max: return MaxValue;
-                case ItemProperty.Visible: return Visible ? 1.0 : 0.0;
-                case ItemProperty.Value:
-                case ItemProperty.Actual: return ActualValue;
-                default: return double.NaN;
-            }
-        }
-
+        /// <summary>Sets one property of the parameter; a property it does not hold is left alone.</summary>
         public void SetValue(ItemProperty property, double value)
         {
             switch (property)
