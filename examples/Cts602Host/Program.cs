@@ -6,9 +6,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using Lodam.Alarms.Models;
 using Lodam.Core.Models;
 using Lodam.Leloc.DataProvider;
 using Tellaren.CTS602;
+using Tellaren.CTS602.Alarms;
 using Tellaren.CTS602.Device;
 using Tellaren.CTS602.Mapping;
 
@@ -37,6 +39,40 @@ class Program
 
         var factory = new MappingLibraryExtensionPoint().GetMappingLibraryFactory(registry);
         Console.WriteLine($"Mapping library: {factory?.MappingLibraryType.Name ?? "none for this identity and these application ids"}");
+        var registers = registry.GetValue<IDictionary<string, Register>>("Registers");
+        var parameters = registry.GetValue<IDictionary<string, Parameter>>("Parameters");
+        if (factory != null)
+        {
+            // Mapping: device values to parameters, a user edit back to its register.
+            var extensionPoint = new MappingLibraryExtensionPoint();
+            using (var library = factory.Create(extensionPoint, registers, parameters))
+            {
+                ((RegisterNumeric)registers["Control.Type"]).ActualValue = 13;
+                bool hiddenAt13 = !parameters["_GRAPH.Input.T1_Intake"].Visible;
+                ((RegisterNumeric)registers["Control.Type"]).ActualValue = 1;
+                ((RegisterNumeric)registers["Input.T8_Outdoor"]).ActualValue = 12.34;
+                parameters["_USER.Control.TempSet"].UserValue = 22.46;
+                ((RegisterNumeric)registers["Alarm.Status"]).ActualValue = 2;
+                Console.WriteLine($"Mapping: _GRAPH.Input.T1_Intake hidden at Control.Type 13: {hiddenAt13}, visible at 1: {parameters["_GRAPH.Input.T1_Intake"].Visible}; " +
+                                  $"_USER.Input.T8_Outdoor {parameters["_USER.Input.T8_Outdoor"].ActualValue}; _USER.Control.TempSet 22.46 writes Control.TempSet " +
+                                  $"{((RegisterNumeric)registers["Control.TempSet"]).UserValue}; Alarm.Status {parameters["Alarm.Status"].ActualValue}");
+                foreach (var method in library.Dependencies.Methods)
+                {
+                    library.Run(method);
+                }
+                Console.WriteLine($"Every mapping method ran: {library.Dependencies.Methods.Count}");
+            }
+        }
+
+        // OEM alarms: the device lists alarm 1 (code, DOS date and time) and counts it active in Alarm.Status.
+        using (var alarms = new OEMAlarmManager(parameters.Values, registry.GetValue<IEnumerable<AlarmType>>("AlarmTypes")))
+        {
+            parameters["Alarm.List_1_ID"].ActualValue = 5;
+            parameters["Alarm.List_1_Date"].ActualValue = (44 << 9) | (3 << 5) | 15;
+            parameters["Alarm.List_1_Time"].ActualValue = (10 << 11) | (30 << 5) | 20;
+            parameters["Alarm.Status"].ActualValue = 0x80 | 1;
+            Console.WriteLine("OEM alarms: " + string.Join(", ", alarms.Alarms.Select(a => $"{a.Id ?? "-"} active {a.IsActive} at {a.TimeStamp?.Value.ToString("s") ?? "-"}")));
+        }
 
         // Data-foundation resources.
         Console.WriteLine($"Firmware 2.20.55: {Length(resources.FirmwareResourceStream("2.20.55"))} bytes");
@@ -51,11 +87,10 @@ class Program
 
         // Device date-time.
         var dateTimeHandling = new DateTimeHandling();
-        IEnumerable<Register> registers = registry.GetValue<IDictionary<string, Register>>("Registers").Values;
-        dateTimeHandling.UpdateDefaultDateTime(registers, true);
-        Console.WriteLine($"Device time: {dateTimeHandling.GetDeviceDateTime(registers, true)?.ToString("s") ?? "not read"}; " +
+        dateTimeHandling.UpdateDefaultDateTime(registers.Values, true);
+        Console.WriteLine($"Device time: {dateTimeHandling.GetDeviceDateTime(registers.Values, true)?.ToString("s") ?? "not read"}; " +
                           $"parameters {dateTimeHandling.GetDateParameterId}, {dateTimeHandling.GetTimeParameterId}");
-        Console.WriteLine("Set device time: " + string.Join(", ", dateTimeHandling.UpdateDeviceTime(registers, DateTime.Now).Select(w => $"{w.Register.Id}={w.Item2}")));
+        Console.WriteLine("Set device time: " + string.Join(", ", dateTimeHandling.UpdateDeviceTime(registers.Values, DateTime.Now).Select(w => $"{w.Register.Id}={w.Item2}")));
         return 0;
     }
 
