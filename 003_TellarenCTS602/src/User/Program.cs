@@ -1,4 +1,3 @@
-using Lodam.Core;
 using Lodam.Core.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;

@@ -1,10 +1,8 @@
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
-using Lodam.Device;
 using System;
 using System.Reflection;
 using Lodam.Core.Mapping;
-using Lodam.Alarms;
 using Lodam.DataFoundation;
 
 namespace Tellaren.CTS602.Mapping

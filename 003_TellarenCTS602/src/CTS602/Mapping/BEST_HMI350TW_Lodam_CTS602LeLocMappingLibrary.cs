@@ -1,5 +1,3 @@
-using Lodam.Core;
-using Lodam.Device;
 using Lodam.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;

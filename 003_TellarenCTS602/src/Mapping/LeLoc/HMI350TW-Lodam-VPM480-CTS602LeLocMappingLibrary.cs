@@ -2,9 +2,6 @@ using System;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 using Lodam.Core.Mapping;
-using Lodam.Alarms;
-using Lodam.Core;
-using Lodam.Device;
 
 namespace Tellaren.CTS602.Mapping
 {

@@ -1,4 +1,3 @@
-using Lodam.Alarms;
 using Lodam.Mapping.Mapping;
 using System.Reflection;
 

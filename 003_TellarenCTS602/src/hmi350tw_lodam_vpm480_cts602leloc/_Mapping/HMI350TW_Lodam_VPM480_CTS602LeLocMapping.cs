@@ -1,5 +1,4 @@
 using Lodam.Core.Mapping;
-using Lodam.Device;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 using Tellaren.CTS602.Mapping;

@@ -1,5 +1,4 @@
 using System;
-using Lodam.Core;
 using Lodam.Core.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;

@@ -1,7 +1,5 @@
 using Lodam.Core.Mapping;
 
-using Lodam.Core;
-using Lodam.Device;
 
 
 

@@ -1,7 +1,6 @@
 namespace Tellaren.CTS602.Mapping
 {
     using System.ComponentModel;
-    using Lodam.Core;
     using Lodam.Core.Mapping;
     using Lodam.Core.Models;
     using Lodam.DataFoundation;

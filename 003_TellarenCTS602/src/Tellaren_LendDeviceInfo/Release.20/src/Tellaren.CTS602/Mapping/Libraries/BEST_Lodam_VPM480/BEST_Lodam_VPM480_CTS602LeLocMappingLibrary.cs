@@ -1,7 +1,6 @@
 using System.Linq;
 
 using Lodam.Mapping.Mapping;
-using Lodam.Core;
 
 
 namespace Tellaren.CTS602.Mapping
