@@ -1,8 +1,11 @@
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Lodam.Core;
 using Lodam.Core.Mapping;
+using Lodam.Device;
 using Lodam.DataFoundation;
+using Lodam.Alarms;
 using Lodam.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;

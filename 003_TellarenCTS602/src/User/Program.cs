@@ -1,3 +1,4 @@
+using Lodam.Core;
 using Lodam.Core.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;

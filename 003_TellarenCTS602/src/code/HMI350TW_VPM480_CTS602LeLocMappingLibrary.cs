@@ -1,8 +1,10 @@
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
+using Lodam.Device;
 using System;
 using System.Reflection;
 using Lodam.Core.Mapping;
+using Lodam.Alarms;
 using Lodam.DataFoundation;
 
 namespace Tellaren.CTS602.Mapping

@@ -1,3 +1,5 @@
+using Lodam.Core;
+using Lodam.Device;
 using Lodam.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;

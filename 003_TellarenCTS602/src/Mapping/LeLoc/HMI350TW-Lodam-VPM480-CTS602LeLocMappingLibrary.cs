@@ -2,6 +2,9 @@ using System;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 using Lodam.Core.Mapping;
+using Lodam.Alarms;
+using Lodam.Core;
+using Lodam.Device;
 
 namespace Tellaren.CTS602.Mapping
 {

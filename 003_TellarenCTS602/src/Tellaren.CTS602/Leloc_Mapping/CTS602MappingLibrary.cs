@@ -1,3 +1,4 @@
+using Lodam.Alarms;
 using Lodam.Mapping.Mapping;
 using System.Reflection;
 

@@ -3,7 +3,9 @@ namespace Tellaren.CTS602.Mapping
   using Lodam.Mapping.Mapping;
   using Lodam.Mapping.Models;
   using Lodam.Core.Mapping;
+  using Lodam.Device;
   using Lodam.Leloc;
+  using Lodam.Alarms;
 
   public partial class BEST_HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
     {

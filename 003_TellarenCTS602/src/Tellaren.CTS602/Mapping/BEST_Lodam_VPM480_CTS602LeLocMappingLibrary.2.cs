@@ -2,6 +2,7 @@ using System.Collections.Concurrent;
 using System.Diagnostics.CodeAnalysis;
 using Lodam.Core.Mapping;
 using Lodam.Alarms.Core;
+using Lodam.Device;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 

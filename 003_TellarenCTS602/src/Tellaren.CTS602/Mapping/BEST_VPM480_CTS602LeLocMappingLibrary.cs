@@ -3,6 +3,8 @@ namespace Tellaren.CTS602.Mapping
 {
     using Tellaren.CTS602;
     using System;
+    using Lodam.Alarms;
+    using Lodam.Core;
     using Lodam.Core.Mapping;
     using Lodam.Leloc;
     using Lodam.Mapping.Mapping;

@@ -1,6 +1,8 @@
 namespace Tellaren.CTS602.Mapping
 {
+    using Lodam.Core;
     using Lodam.Core.Mapping;
+    using Lodam.Device;
     using Lodam.Mapping.Mapping;
     using Lodam.Mapping.Models;
 

@@ -1,4 +1,5 @@
 using Lodam.Core.Mapping;
+using Lodam.Device;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 using Tellaren.CTS602.Mapping;

@@ -5,6 +5,7 @@ namespace Tellaren.CTS602.Mapping
     using Lodam.Mapping.Mapping;
     using Lodam.Core.Mapping;
     using Lodam.Mapping.Models;
+    using Lodam.Device;
 
     public partial class BEST_HMI350TW_VPM480_CTS602LeLocMappingLibrary : CTS602MappingLibrary
     {

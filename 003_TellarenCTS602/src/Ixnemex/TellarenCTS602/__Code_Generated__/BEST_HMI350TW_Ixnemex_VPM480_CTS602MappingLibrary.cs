@@ -3,6 +3,8 @@ using System.Linq.Expressions;
 using System.Numerics;
 using Leloc = Tellaren.CTS602;
 using Lodam.Leloc;
+using Lodam;
+using Lodam.Device;
 using Lodam.DataFoundation;
 namespace Tellaren.CTS602.Mapping
 {

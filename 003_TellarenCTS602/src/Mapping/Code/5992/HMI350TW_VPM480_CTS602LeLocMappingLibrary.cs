@@ -1,4 +1,5 @@
 using Lodam.Mapping.Mapping;
+using Lodam.Alarms;
 using Lodam.Core.Mapping;
 using Lodam.Leloc;
 using Lodam.Mapping.Models;

@@ -1,6 +1,7 @@
 #pragma warning disable CS1591 // Suppress warnings about missing required xml documentation.
 
 using Lodam.Core.Mapping;
+using Lodam.Device;
 using Lodam.Mapping.Models;
 using Lodam.Mapping.Mapping;
 

@@ -2,6 +2,7 @@
 
 namespace Tellaren.CTS602.Mapping {
   using System;
+  using Lodam.Core;
   using Lodam.Core.Mapping;
   using Lodam.Mapping.Mapping;
   using Lodam.Mapping.Models;

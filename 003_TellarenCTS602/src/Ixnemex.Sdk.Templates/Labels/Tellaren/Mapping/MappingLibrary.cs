@@ -1,4 +1,5 @@
 using System;
+using Lodam.Core;
 using Lodam.Core.Mapping;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;

@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 
+using Lodam;
+using Lodam.Core;
 using Lodam.Core.Mapping;
 using Lodam.Mapping;
 using Lodam.Mapping.Mapping;

@@ -1,5 +1,7 @@
 using Lodam.Core.Mapping;
 
+using Lodam.Core;
+using Lodam.Device;
 
 
 

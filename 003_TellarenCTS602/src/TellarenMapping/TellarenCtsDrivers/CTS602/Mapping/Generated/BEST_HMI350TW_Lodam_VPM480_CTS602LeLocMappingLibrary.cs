@@ -1,4 +1,6 @@
 using System;
+using Lodam.Alarms;
+using Lodam.Core;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 using Tellaren.CTS602.Mapping;

@@ -1,6 +1,7 @@
 namespace Tellaren.CTS602.Mapping
 {
     using System.ComponentModel;
+    using Lodam.Core;
     using Lodam.Core.Mapping;
     using Lodam.Core.Models;
     using Lodam.DataFoundation;

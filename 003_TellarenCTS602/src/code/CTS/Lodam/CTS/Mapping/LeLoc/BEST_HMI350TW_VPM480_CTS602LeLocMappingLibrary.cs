@@ -1,7 +1,9 @@
 #region User Header
 
 using Lodam.Core.Mapping;
+using Lodam.Device;
 using Lodam.DataFoundation;
+using Lodam.Alarms;
 using Lodam.Mapping.Mapping;
 using Lodam.Mapping.Models;
 using System.Runtime.Serialization.Json;

@@ -1,6 +1,7 @@
 using System.Linq;
 
 using Lodam.Mapping.Mapping;
+using Lodam.Core;
 
 
 namespace Tellaren.CTS602.Mapping
