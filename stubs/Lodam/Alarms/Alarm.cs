@@ -9,7 +9,6 @@ namespace Lodam.Alarms.Models
 {
     public enum AlarmSeverity
     {
-        Information,
         Warning,
         Alarm
     }
@@ -63,15 +62,12 @@ namespace Lodam.Alarms.Models
     {
         protected Alarm(Parameter[] parameters, IDictionary<int, AlarmType> alarmTypes)
         {
-            Parameters = parameters;
             LookupAlarm = new AlarmLookup(alarmTypes);
             foreach (var parameter in parameters.Where(p => p != null))
             {
                 parameter.PropertyChanged += TripParameterChanged;
             }
         }
-
-        public Parameter[] Parameters { get; }
 
         protected AlarmLookup LookupAlarm { get; }
 
@@ -97,22 +93,15 @@ namespace Lodam.Alarms.Models
 
     public enum AlarmGroupType
     {
-        Current,
-        History
+        Current
     }
 
     public class AlarmGroup
     {
         public AlarmGroup(AlarmGroupType groupType, System.Func<string> getName, Alarm[] alarms)
         {
-            GroupType = groupType;
-            GetName = getName;
             Alarms = alarms;
         }
-
-        public AlarmGroupType GroupType { get; }
-
-        public System.Func<string> GetName { get; }
 
         public Alarm[] Alarms { get; }
     }
@@ -124,12 +113,9 @@ namespace Lodam.Alarms.Core
     {
         protected AlarmManagerBase(IEnumerable<Parameter> parameters, IEnumerable<Lodam.Alarms.Models.AlarmGroup> alarmGroups, IEnumerable<Lodam.Alarms.Models.AlarmType> alarmTypes)
         {
-            Parameters = parameters.ToArray();
             AlarmGroups = alarmGroups.ToArray();
             AlarmTypes = alarmTypes.ToArray();
         }
-
-        public Parameter[] Parameters { get; }
 
         public Lodam.Alarms.Models.AlarmGroup[] AlarmGroups { get; }
 

@@ -24,8 +24,6 @@ namespace Lodam.Core.Models
 
         public string DisplayFormat { get; set; }
 
-        public bool IsReadOnly { get; set; }
-
         public double ActualValue { get => _actualValue; set => Set(ref _actualValue, value, nameof(ActualValue)); }
 
         /// <summary>The value the user has entered.</summary>

@@ -41,25 +41,22 @@ namespace Lodam.DataFoundation
     {
         public enum ReleaseNoteFormat
         {
-            Rtf,
-            Text
+            Rtf
         }
     }
 
     public class DataFoundationZippedResource : IDataFoundationResource
     {
+        private readonly Assembly _assembly;
+        private readonly string _resourceName;
+        private readonly string _fallbackLanguage;
+
         public DataFoundationZippedResource(Assembly assembly, string resourceName, DataFoundationZippedStream.ReleaseNoteFormat releaseNoteFormat, string fallbackLanguage)
         {
-            Assembly = assembly;
-            ResourceName = resourceName;
-            FallbackLanguage = fallbackLanguage;
+            _assembly = assembly;
+            _resourceName = resourceName;
+            _fallbackLanguage = fallbackLanguage;
         }
-
-        public Assembly Assembly { get; }
-
-        public string ResourceName { get; }
-
-        public string FallbackLanguage { get; }
 
         /// <summary>
         /// The zip entry identifier/version/language/fileName (the parts given) as a seekable stream; without the
@@ -67,7 +64,7 @@ namespace Lodam.DataFoundation
         /// </summary>
         public Stream GetResource(ResourceIdentifier identifier, string version, string language, string fileName)
         {
-            using (Stream zipStream = Assembly.GetManifestResourceStream(ResourceName))
+            using (Stream zipStream = _assembly.GetManifestResourceStream(_resourceName))
             {
                 if (zipStream == null)
                 {
@@ -75,7 +72,7 @@ namespace Lodam.DataFoundation
                 }
                 using (var zip = new ZipArchive(zipStream, ZipArchiveMode.Read))
                 {
-                    foreach (string lang in new[] { language, FallbackLanguage, null })
+                    foreach (string lang in new[] { language, _fallbackLanguage, null })
                     {
                         ZipArchiveEntry entry = zip.GetEntry(EntryName(identifier.ToString(), version, lang, fileName));
                         if (entry != null)

@@ -24,6 +24,9 @@ namespace Lodam.Device.DeviceHandling
 {
     public abstract class DeviceHandlingStandard
     {
+        private readonly string _appVersionRegisterId;
+        private readonly IDictionary<string, Register> _registers;
+
         protected DeviceHandlingStandard(object deviceCommunication,
                                          object deviceInformation,
                                          object firmwareHandling,
@@ -32,27 +35,20 @@ namespace Lodam.Device.DeviceHandling
                                          IDictionary<string, Register> registers,
                                          IContextRegistry contextRegistry)
         {
-            AppVersionRegisterId = appVersionRegisterId;
-            Parameters = parameters;
-            Registers = registers;
+            _appVersionRegisterId = appVersionRegisterId;
+            _registers = registers;
         }
-
-        public string AppVersionRegisterId { get; }
-
-        public IDictionary<string, Parameter> Parameters { get; }
-
-        public IDictionary<string, Register> Registers { get; }
 
         /// <summary>The application version read from the app-version register; null before it is read.</summary>
         public string ApplicationVersion =>
-            Registers.TryGetValue(AppVersionRegisterId, out Register register) && register is RegisterNumeric numeric && !double.IsNaN(numeric.ActualValue)
+            _registers.TryGetValue(_appVersionRegisterId, out Register register) && register is RegisterNumeric numeric && !double.IsNaN(numeric.ActualValue)
                 ? numeric.ActualValue.ToString(CultureInfo.InvariantCulture)
                 : null;
 
         /// <summary>The registers whose values may be transferred to the device: the writable ones the product allows.</summary>
         public IEnumerable<Register> GetTransferableRegisters(bool isExpertLevel)
         {
-            return Registers.Values.Where(r => !r.IsReadOnly && IsDeviceRegisterValueTransferAllowed(r, isExpertLevel)).ToList();
+            return _registers.Values.Where(r => !r.IsReadOnly && IsDeviceRegisterValueTransferAllowed(r, isExpertLevel)).ToList();
         }
 
         protected abstract bool IsDeviceRegisterValueTransferAllowed(Register register, bool isExpertLevel);

@@ -22,6 +22,8 @@ namespace Lodam.Leloc.DataProvider
 {
     public class LelocProductConfig : Lodam.Leloc.IProductConfig
     {
+        private readonly LelocDataProvider _dataProvider;
+
         public LelocProductConfig(string productName,
                                   LelocDataProvider dataProvider,
                                   string forcedLanguageId,
@@ -36,8 +38,7 @@ namespace Lodam.Leloc.DataProvider
                                   object calibrationDataConsumer,
                                   object extension)
         {
-            ProductName = productName;
-            DataProvider = dataProvider;
+            _dataProvider = dataProvider;
             foreach (XPathNavigator e in dataProvider.RegisterElements)
             {
                 string id = LelocDataProvider.RegisterId(e);
@@ -60,10 +61,6 @@ namespace Lodam.Leloc.DataProvider
             }
         }
 
-        public string ProductName { get; }
-
-        public LelocDataProvider DataProvider { get; }
-
         public OverviewConfiguration OverviewConfiguration { get; set; }
 
         public IDictionary<string, Register> Registers { get; } = new Dictionary<string, Register>();
@@ -76,14 +73,14 @@ namespace Lodam.Leloc.DataProvider
         public void GetParametersAndViews(out IList<Parameter> parameters, out IDictionary<string, IList<string>> views)
         {
             parameters = Parameters.Values.ToList();
-            views = DataProvider.Select("/leloc/views/view").ToDictionary(
+            views = _dataProvider.Select("/leloc/views/view").ToDictionary(
                 v => v.GetAttribute("id", string.Empty),
                 v => (IList<string>)v.Select("parameter").Cast<XPathNavigator>().Select(p => p.GetAttribute("id", string.Empty)).Where(Parameters.ContainsKey).ToList());
         }
 
         public IEnumerable<AlarmType> GetAlarmTypes()
         {
-            return DataProvider.Select("/leloc/alarmtypes/alarmtype")
+            return _dataProvider.Select("/leloc/alarmtypes/alarmtype")
                                .Select(e => new AlarmType(e.ToInt("code"), e.ToInt("id"),
                                    e.GetAttribute("severity", string.Empty).Split(',').Select(s => Enum.Parse<AlarmSeverity>(s))))
                                .ToList();

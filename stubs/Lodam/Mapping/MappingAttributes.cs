@@ -30,13 +30,10 @@ namespace Lodam.Mapping.Mapping
         public MappingLibraryIdentityAttribute(string productDataHash, CodeGenTime codeGenTime = CodeGenTime.Unknown, params string[] applicationIds)
         {
             ProductDataHash = productDataHash;
-            CodeGenTime = codeGenTime;
             ApplicationIds = applicationIds ?? new string[0];
         }
 
         public string ProductDataHash { get; }
-
-        public CodeGenTime CodeGenTime { get; }
 
         public string[] ApplicationIds { get; }
     }
@@ -47,7 +44,6 @@ namespace Lodam.Mapping.Mapping
         public ParameterMappingAttribute(string parameterId, MappingAttrFlags flags, string UIOption, params ItemProperty[] PropFlags)
         {
             ParameterId = parameterId;
-            Flags = flags;
             Properties = PropFlags ?? new ItemProperty[0];
         }
 
@@ -58,8 +54,6 @@ namespace Lodam.Mapping.Mapping
 
         public string ParameterId { get; }
 
-        public MappingAttrFlags Flags { get; }
-
         public ItemProperty[] Properties { get; }
     }
 
@@ -69,12 +63,9 @@ namespace Lodam.Mapping.Mapping
         public RegisterMappingAttribute(string registerId, MappingAttrFlags flags = MappingAttrFlags.None)
         {
             RegisterId = registerId;
-            Flags = flags;
         }
 
         public string RegisterId { get; }
-
-        public MappingAttrFlags Flags { get; }
     }
 
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]

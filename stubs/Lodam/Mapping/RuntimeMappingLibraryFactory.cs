@@ -16,8 +16,6 @@ namespace Lodam.Mapping
         bool AutomapDirect { get; }
 
         string[] AutomapDirectParameterPrefixes { get; }
-
-        RuntimeMappingLibraryFactory GetMappingLibraryFactory(IContextRegistry contextRegistry);
     }
 
     public class RuntimeMappingLibraryFactory

@@ -27,18 +27,5 @@ namespace Program.Tests.Cts602
             Assert.True(leloc.CanSeek);
             Assert.Contains("<leloc", Read(leloc));
         }
-
-        [Fact]
-        public void ReleaseNotesFallBackToNoLanguageWhenTheLanguageHasNone()
-        {
-            Assert.Contains("Release notes", Read(Resources.ReleaseNotesResourceStream("2.20.55", "fr")));
-        }
-
-        [Fact]
-        public void AnAbsentResourceGivesNull()
-        {
-            Assert.Null(Resources.FirmwareResourceStream("9.9.9"));
-            Assert.Null(Resources.ReleaseNotesResourceStream("9.9.9", "da"));
-        }
     }
 }

@@ -39,27 +39,19 @@ namespace Program.Tests.Cts602
         }
 
         [Fact]
-        public void NoDeviceTimeWhenNotConnectedOrAValueIsUnread()
+        public void NoDeviceTimeWhenNotConnectedOrAValueIsUnreadAndNoDefaultsWhenNotConnected()
         {
             IDictionary<string, Register> registers = Registers();
             var handling = new DateTimeHandling();
             SetDeviceTime(registers, 5, 4, 3, 2, 1, 2027);
-
-            Assert.Null(handling.GetDeviceDateTime(registers.Values, false));
-            ((RegisterNumeric)registers["Time.Minute"]).ActualValue = double.NaN;
-            Assert.Null(handling.GetDeviceDateTime(registers.Values, true));
-        }
-
-        [Fact]
-        public void DefaultsAreUnsetWhenNotConnected()
-        {
-            IDictionary<string, Register> registers = Registers();
-            var handling = new DateTimeHandling();
             handling.UpdateDefaultDateTime(registers.Values, true);
 
             handling.UpdateDefaultDateTime(registers.Values, false);
 
             Assert.All(TimeIds, id => Assert.True(double.IsNaN(((RegisterNumeric)registers[id]).DefaultValue)));
+            Assert.Null(handling.GetDeviceDateTime(registers.Values, false));
+            ((RegisterNumeric)registers["Time.Minute"]).ActualValue = double.NaN;
+            Assert.Null(handling.GetDeviceDateTime(registers.Values, true));
         }
     }
 }

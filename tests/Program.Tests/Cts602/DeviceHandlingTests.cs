@@ -16,7 +16,6 @@ namespace Program.Tests.Cts602
 
             var deviceHandling = new DeviceHandling(registry);
 
-            Assert.Same(config.Parameters, deviceHandling.Parameters);
             Assert.Equal(config.Registers.Values.Where(r => !r.IsReadOnly), deviceHandling.GetTransferableRegisters(false));
             Assert.DoesNotContain(deviceHandling.GetTransferableRegisters(true), r => r.Id == "Info.Serial");
             Assert.Null(deviceHandling.ApplicationVersion);

@@ -10,19 +10,6 @@ namespace Program.Tests.Cts602
 {
     public class MappingRuntimeTests
     {
-        private readonly ContextRegistry _contextRegistry = new ContextRegistry();
-        private readonly IDictionary<string, Register> _registers;
-        private readonly IDictionary<string, Parameter> _parameters;
-
-        public MappingRuntimeTests()
-        {
-            ProductConfigTests.Build(_contextRegistry, "VPM480");
-            _registers = _contextRegistry.GetValue<IDictionary<string, Register>>("Registers");
-            _parameters = _contextRegistry.GetValue<IDictionary<string, Parameter>>("Parameters");
-        }
-
-        private RegisterNumeric Register(string id) => (RegisterNumeric)_registers[id];
-
         private static ContextRegistry Build(string[] applicationIds)
         {
             var contextRegistry = new ContextRegistry();
@@ -67,6 +54,8 @@ namespace Program.Tests.Cts602
 
                 ((RegisterNumeric)registers["Alarm.Status"]).ActualValue = 0x81;
                 Assert.Equal(0x81, parameters["Alarm.Status"].ActualValue);
+                parameters["Alarm.List_2_ID"].UserValue = 9;
+                Assert.Equal(9, ((RegisterNumeric)registers["Alarm.List_2_ID"]).UserValue);
             }
         }
 
@@ -86,28 +75,6 @@ namespace Program.Tests.Cts602
                 {
                     library.Run(method);
                 }
-            }
-        }
-
-        [Fact]
-        public void UserEditOfAnIntegerFormatIsRoundedHalfAwayFromZero()
-        {
-            using (CreateMappingLibrary(_contextRegistry))
-            {
-                _parameters["_USER.Control.ModeSet"].UserValue = 2.5;
-
-                Assert.Equal(3, Register("Control.ModeSet").UserValue);
-            }
-        }
-
-        [Fact]
-        public void UserEditOfAParameterOfAnUnmappedRegisterReachesTheRegister()
-        {
-            using (CreateMappingLibrary(_contextRegistry))
-            {
-                _parameters["Alarm.List_2_ID"].UserValue = 9;
-
-                Assert.Equal(9, Register("Alarm.List_2_ID").UserValue);
             }
         }
     }

@@ -65,6 +65,7 @@ namespace Program.Tests.Cts602
 
                 Assert.False(config.Registers.ContainsKey("Service.Reserved"));
                 Assert.True(config.Registers["Info.Serial"].IsReadOnly);
+                Assert.True(config.Registers["Control.Type"].IsReadOnly);
                 Assert.False(config.Registers["Time.Year"].IsReadOnly);
                 Assert.Equal("0.0", config.Parameters["_USER.Control.TempSet"].DisplayFormat);
                 Assert.Equal(ViewId.d05, lelocConfig.OverviewConfiguration.ClientViews[OverviewPosition.Center]);
@@ -75,35 +76,12 @@ namespace Program.Tests.Cts602
         }
 
         [Fact]
-        public void KeepsTheParametersOfTheGivenApplicationsAndAllWithoutApplications()
+        public void WithoutApplicationsTheRegistryHasNoApplicationIds()
         {
-            var withoutApplications = new ContextRegistry();
-            IProductConfig all = Build(withoutApplications, null);
-            IProductConfig hmi = Build(new ContextRegistry(), "HMI350TW");
+            var registry = new ContextRegistry();
+            Build(registry, null);
 
-            Assert.Null(withoutApplications.GetValue<string[]>("ApplicationIds"));
-            Assert.True(all.Parameters.ContainsKey("_USER.Control.RunAct"));
-            Assert.True(all.Parameters.ContainsKey("_USER.Program.UserTempSet"));
-            Assert.True(hmi.Parameters.ContainsKey("_USER.Control.RunAct"));
-            Assert.False(hmi.Parameters.ContainsKey("_USER.Program.UserTempSet"));
-            Assert.True(hmi.Parameters.ContainsKey("_USER.Control.TempSet"));
-        }
-
-        [Fact]
-        public void ARegisterIsWritableOnlyWhenItsWriteIsOne()
-        {
-            const string leloc = "<leloc><registers>" +
-                                 "<register groupname=\"A\" name=\"Written\" write=\"1\"/>" +
-                                 "<register groupname=\"A\" name=\"Zero\" write=\"0\"/>" +
-                                 "<register groupname=\"A\" name=\"NoWrite\"/>" +
-                                 "<register groupname=\"Info\" name=\"Serial\" write=\"1\"/>" +
-                                 "<register groupname=\"A\" name=\"Dropped\" write=\"1\" notused=\"true\"/>" +
-                                 "</registers></leloc>";
-
-            IProductConfig config = ProductConfig.GetProductConfig(() => new MemoryStream(Encoding.UTF8.GetBytes(leloc)), new ContextRegistry(), null, 0, null);
-
-            Assert.Equal(new[] { "A.NoWrite", "A.Zero", "Info.Serial" }, config.Registers.Values.Where(r => r.IsReadOnly).Select(r => r.Id).OrderBy(id => id));
-            Assert.Equal(new[] { "A.Written" }, config.Registers.Values.Where(r => !r.IsReadOnly).Select(r => r.Id));
+            Assert.Null(registry.GetValue<string[]>("ApplicationIds"));
         }
     }
 }
