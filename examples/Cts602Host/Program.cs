@@ -37,6 +37,14 @@ class Program
                           $"{config.Parameters.Count} parameters, {config.GetAlarmTypes().Count()} alarm types");
         Console.WriteLine("Overview: " + string.Join(", ", config.OverviewConfiguration.ClientViews.Select(v => $"{v.Key} {v.Value}")));
 
+        // The two other overloads, from the plug-in's own LELOC and from a caller's stream of it, take the file's own hash.
+        var own = new ContextRegistry();
+        var caller = new ContextRegistry();
+        ProductConfig.GetProductConfig(own, null, 0, null, false, applicationIds);
+        ProductConfig.GetProductConfig(resources.LelocResourceStream, caller, null, 0, null, false, applicationIds);
+        Console.WriteLine($"Own LELOC: hash {own.GetValue<string>("ProductDataHash")}, mapping library {new MappingLibraryExtensionPoint().GetMappingLibraryFactory(own)?.MappingLibraryType.Name ?? "none"}; " +
+                          $"caller's stream: hash {caller.GetValue<string>("ProductDataHash")}, mapping library {new MappingLibraryExtensionPoint().GetMappingLibraryFactory(caller)?.MappingLibraryType.Name ?? "none"}");
+
         var factory = new MappingLibraryExtensionPoint().GetMappingLibraryFactory(registry);
         Console.WriteLine($"Mapping library: {factory?.MappingLibraryType.Name ?? "none for this identity and these application ids"}");
         var registers = registry.GetValue<IDictionary<string, Register>>("Registers");
