@@ -3,14 +3,12 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using Lodam.Core.Mapping;
 
 namespace Lodam.Mapping.Mapping
 {
-    /// <summary>The property of the target that a mapping method is computing now.</summary>
+    /// <summary>The property of the target that a mapping method is computing now (the host's accessor sets it).</summary>
     public interface IProperty
     {
-        ItemProperty Current { get; }
     }
 
     public interface IRegister
@@ -62,12 +60,9 @@ namespace Lodam.Mapping.Mapping
     {
         public MappingLibrary(IProperty property, IRegister register, IParameter parameter)
         {
-            Property = property;
             Register = register;
             Parameter = parameter;
         }
-
-        protected IProperty Property { get; }
 
         protected IRegister Register { get; }
 
