@@ -3,12 +3,14 @@
 using System;
 using System.Globalization;
 using System.Linq;
+using Lodam.Core.Mapping;
 
 namespace Lodam.Mapping.Mapping
 {
-    /// <summary>The property of the target that a mapping method is computing now (the host's accessor sets it).</summary>
+    /// <summary>The property of the target that a mapping method is computing now.</summary>
     public interface IProperty
     {
+        ItemProperty Current { get; }
     }
 
     public interface IRegister
