@@ -60,11 +60,11 @@ namespace Program.Tests.Cts602
         }
 
         [Fact]
-        public void CodeWithActiveBitIsKnownByItsLowBits()
+        public void CodeWithActiveBitIsKnownByItsLowBitsAndActiveByItsTopBit()
         {
             SetAlarm(1, 0x8000 | 7, 0, 0);
 
-            _parameters["Alarm.Status"].ActualValue = 0x81;
+            _parameters["Alarm.Status"].ActualValue = 0x80;
 
             Assert.Equal("207", _manager.Alarms[0].Id);
             Assert.True(_manager.Alarms[0].IsActive);
