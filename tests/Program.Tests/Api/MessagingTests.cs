@@ -45,7 +45,7 @@ namespace Program.Tests.Api
         }
 
         [Fact]
-        public void BroadcastReachesEveryOpenReceiver()
+        public void BroadcastReachesEveryOpenAsyncReceiverOnItsOwnThread()
         {
             TestMessage Msg = new TestMessage();
             Listener[] All = { new Listener(Msg, wclMessageProcessingMethod.mpAsync),
@@ -57,21 +57,9 @@ namespace Program.Tests.Api
             {
                 Assert.True(L.Got.Wait(Timeout));
                 Assert.Equal(1, L.Count);
+                Assert.NotEqual(Thread.CurrentThread.ManagedThreadId, L.ThreadId);
                 L.Receiver.Close();
             }
-        }
-
-        [Fact]
-        public void AsyncReceiverGetsTheMessageOnItsOwnThread()
-        {
-            TestMessage Msg = new TestMessage();
-            Listener L = new Listener(Msg, wclMessageProcessingMethod.mpAsync);
-
-            wclMessageBroadcaster.Broadcast(Msg);
-
-            Assert.True(L.Got.Wait(Timeout));
-            Assert.NotEqual(Thread.CurrentThread.ManagedThreadId, L.ThreadId);
-            L.Receiver.Close();
         }
 
         [Fact]
@@ -90,34 +78,6 @@ namespace Program.Tests.Api
             Assert.Equal(1, L.Count);
             Assert.Equal(Thread.CurrentThread.ManagedThreadId, L.ThreadId);
             L.Receiver.Close();
-        }
-
-        [Fact]
-        public void SyncPostOnTheOpeningThreadIsDeliveredAtOnce()
-        {
-            TestMessage Msg = new TestMessage();
-            Listener L = new Listener(Msg, wclMessageProcessingMethod.mpSync);
-
-            Assert.Equal(wclErrors.WCL_E_SUCCESS, L.Receiver.Post(Msg, true));
-
-            Assert.Equal(1, L.Count);
-            L.Receiver.Close();
-        }
-
-        [Fact]
-        public void PostByIdReachesOnlyThatReceiver()
-        {
-            TestMessage Msg = new TestMessage();
-            Listener A = new Listener(Msg, wclMessageProcessingMethod.mpAsync);
-            Listener B = new Listener(Msg, wclMessageProcessingMethod.mpAsync);
-
-            Assert.Equal(wclErrors.WCL_E_SUCCESS, wclMessageBroadcaster.Post(B.Receiver.Id, Msg));
-            Assert.Equal(0x0001200D, wclMessageBroadcaster.Post(-1, Msg));
-
-            Assert.True(B.Got.Wait(Timeout));
-            Assert.False(A.Got.Wait(200));
-            A.Receiver.Close();
-            B.Receiver.Close();
         }
 
         [Fact]

@@ -32,11 +32,12 @@ namespace Program.Tests.Communication
         public void ServerAcceptsReceivesAnswersAndSeesTheClientGo(wclMessageProcessingMethod Method)
         {
             wclTcpServer Server = new wclTcpServer();
-            int Connected = 0, Disconnected = 0, Closed = 0;
+            int Connected = 0, Disconnected = 0, Closed = 0, DataThread = 0;
             string Received = null;
             Server.OnConnect += (Sender, Client, Error) => Connected++;
             Server.OnData += (Sender, Client, Data) =>
             {
+                DataThread = Thread.CurrentThread.ManagedThreadId;
                 Received = Encoding.ASCII.GetString(Data);
                 uint Written;
                 Client.Write(Encoding.ASCII.GetBytes("pong"), out Written);
@@ -53,6 +54,8 @@ namespace Program.Tests.Communication
                 Peer.GetStream().Write(Encoding.ASCII.GetBytes("ping"));
                 Assert.True(Wait.For(() => (Received != null) && (Connected == 1)));
                 Assert.Equal("ping", Received);
+                // A client's messages come on the listening thread only with mpSync.
+                Assert.Equal(Method == wclMessageProcessingMethod.mpSync, DataThread == Thread.CurrentThread.ManagedThreadId);
                 Assert.Equal(1, Server.ClientsCount);
 
                 byte[] Answer = new byte[4];

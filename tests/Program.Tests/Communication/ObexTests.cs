@@ -85,6 +85,7 @@ namespace Program.Tests.Communication
                 Assert.Equal(5u, Dirs[0].Size);
                 Assert.False(Dirs[0].IsDirectory);
                 S.Run(() => Ftp.ChangeDir(".."), "setpath", wclConnectionErrors.WCL_E_OBEX_NOT_FOUND);
+                S.Run(() => Ftp.ChangeDir("docs"), "setpath", wclConnectionErrors.WCL_E_OBEX_NOT_FOUND);
 
                 S.Run(() => Ftp.CreateDir("docs"), "setpath");
                 S.Run(() => Ftp.Put("data.bin", new MemoryStream(Data)), "put");
@@ -98,6 +99,8 @@ namespace Program.Tests.Communication
                 S.Run(() => Ftp.Put("refused.bin", new MemoryStream(Data)), "put", wclConnectionErrors.WCL_E_OBEX_FORBIDDEN);
                 Assert.False(File.Exists(Path.Combine(Root, "docs", "refused.bin")));
 
+                S.Run(() => Ftp.ChangeDir(".."), "setpath");
+                S.Run(() => Ftp.ChangeDir("docs"), "setpath");
                 S.Run(() => Ftp.Delete("data.bin"), "put");
                 S.Run(() => Ftp.ChangeDir(".."), "setpath");
                 S.Run(() => Ftp.Delete("docs"), "put");
@@ -162,6 +165,32 @@ namespace Program.Tests.Communication
             }
         }
 
+        // The OBEX FTP target as it goes on the wire (big-endian).
+        private static readonly byte[] FtpTarget =
+            { 0xF9, 0xEC, 0x7B, 0xC4, 0x95, 0x3C, 0x11, 0xD2, 0x98, 0x4E, 0x52, 0x54, 0x00, 0xDC, 0x9E, 0x09 };
+
+        [Fact]
+        public void FtpServerAnswersConnectWithAConnectionIdAndItsWho()
+        {
+            wclTcpServer Server = new wclTcpServer();
+            Server.OnCreateProcessor += (Sender, Client) => new wclObexFtpServer(Client, Path.GetTempPath());
+            Assert.Equal(wclErrors.WCL_E_SUCCESS, Server.Listen(wclMessageProcessingMethod.mpAsync));
+            byte[] Answer = new byte[31];
+            using (System.Net.Sockets.TcpClient Peer = new System.Net.Sockets.TcpClient("127.0.0.1", Server.Port))
+            {
+                Peer.ReceiveTimeout = 5000;
+                Peer.GetStream().Write(new byte[] { 0x80, 0x00, 0x1A, 0x10, 0x00, 0x10, 0x00, 0x46, 0x00, 0x13 }
+                    .Concat(FtpTarget).ToArray());
+                Peer.GetStream().ReadExactly(Answer);
+            }
+            Assert.Equal(new byte[] { 0xA0, 0x00, 0x1F, 0x10, 0x00, 0x10, 0x00, 0xCB }, Answer.Take(8));
+            Assert.NotEqual(new byte[4], Answer.Skip(8).Take(4));
+            Assert.Equal(new byte[] { 0x4A, 0x00, 0x13 }.Concat(FtpTarget), Answer.Skip(12));
+
+            Assert.True(Wait.For(() => Server.ClientsCount == 0));
+            Server.Close();
+        }
+
         [Fact]
         public void AClosedConnectionEndsTheObexSessionOnBothSides()
         {
@@ -180,14 +209,19 @@ namespace Program.Tests.Communication
         }
 
         [Fact]
-        public void SetPathAnswerKeepsItsDescription()
+        public void RequestsGoOnTheWireAsObexAndSetPathAnswerKeepsItsDescription()
         {
             // A raw server: answers CONNECT, then SETPATH with a description header.
             byte[] Connected = { 0xA0, 0x00, 0x07, 0x10, 0x00, 0x10, 0x00 };
             byte[] PathSet = { 0xA0, 0x00, 0x0C, 0x05, 0x00, 0x09, 0x00, (byte)'o', 0x00, (byte)'k', 0x00, 0x00 };
+            byte[] ConnectRequest = null, SetPathRequest = null;
             wclTcpServer Server = new wclTcpServer();
             Server.OnData += (Sender, Client, Data) =>
             {
+                if (Data[0] == wclObex.obdConnect)
+                    ConnectRequest = Data;
+                else
+                    SetPathRequest = Data;
                 uint Written;
                 Client.Write(Data[0] == wclObex.obdConnect ? Connected : PathSet, out Written);
             };
@@ -206,6 +240,10 @@ namespace Program.Tests.Communication
             Assert.Equal(wclErrors.WCL_E_SUCCESS, Ftp.ChangeDir("x"));
             Assert.True(Wait.For(() => Description != null));
             Assert.Equal("ok", Description);
+            Assert.Equal(new byte[] { 0x46, 0x00, 0x13 }.Concat(FtpTarget), ConnectRequest.Skip(7));
+            // ChangeDir: the "don't create" flag, no constants byte, then the name.
+            Assert.Equal(new byte[] { 0x85, 0x00, 0x0C, 0x02, 0x00, 0x01, 0x00, 0x07, 0x00, (byte)'x', 0x00, 0x00 },
+                SetPathRequest);
 
             Connection.Disconnect();
             Assert.True(Wait.For(() => Server.ClientsCount == 0));
