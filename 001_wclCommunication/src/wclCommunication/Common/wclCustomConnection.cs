@@ -9,11 +9,6 @@ namespace wclCommunication
     {
         private wclMessageReceiver FReceiver;
 
-        private void ReceiverMessage(wclMessage Message)
-        {
-            this.MessageReceived(Message);
-        }
-
         protected virtual void MessageReceived(wclMessage Message)
         {
         }
@@ -29,7 +24,7 @@ namespace wclCommunication
         public wclCustomConnection()
         {
             this.FReceiver = new wclMessageReceiver();
-            this.FReceiver.OnMessage += new wclMessageEvent(this.ReceiverMessage);
+            this.FReceiver.OnMessage += new wclMessageEvent(this.MessageReceived);
         }
 
         // properties
