@@ -162,6 +162,7 @@ namespace SeldelioDrive
                     {
                         client.ReceiveTimeout = 5000;
                         this.BootLoader(stream);
+                        client.Client.Close(0);
                     }
                     else
                     {
@@ -181,7 +182,7 @@ namespace SeldelioDrive
         }
 
         /// <summary>
-        /// The boot loader: one status byte (DriveState) per step, closing the connection at the end as the drive restarts.
+        /// The boot loader: one status byte (DriveState) per step, resetting the connection at the end as the drive restarts.
         /// </summary>
         private void BootLoader(NetworkStream stream)
         {

@@ -424,8 +424,6 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
 
                     // do a blocking read on the TCP stream and wait for a messagev
                     int bytesRead = this.tcpStream.Read(this.receiveBuffer, 0, receiveBuffer.Length);
-                    if (bytesRead == 0)
-                        throw new IOException();
 
                     // convert this message into a string of ASCII
                     List<byte> receivedReply = this.receiveBuffer.ToList().Take(bytesRead).ToList<byte>();
