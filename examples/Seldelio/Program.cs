@@ -65,11 +65,13 @@ namespace SeldelioExample
                 {
                     text.TcpReceivedMessage += (sender, args) => echo.Add(args.Message);
                     text.Connect();
-                    SpinWait.SpinUntil(() => text.IsConnected, 5000);
-                    Thread.Sleep(100);
-                    text.SendMessage("Hello drive");
-                    string answer;
-                    echo.TryTake(out answer, 5000);
+                    string answer = null;
+                    // until the connect callback has set the stream, SendMessage answers "TcpStream is Null"
+                    SpinWait.SpinUntil(() =>
+                    {
+                        text.SendMessage("Hello drive");
+                        return echo.TryTake(out answer, 5000) && answer != "TcpStream is Null";
+                    }, 5000);
                     Console.WriteLine("Text: " + answer);
                 }
 

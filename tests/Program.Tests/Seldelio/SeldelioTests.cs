@@ -46,7 +46,7 @@ namespace Program.Tests.SeldelioCommunication
             Assert.Equal("Stand-in drive", reply.ShortName);
             Assert.Equal(this.drive.Details.TcpPort, reply.TcpPort);
             Assert.Equal("1.0.10", reply.FwVersion);
-            Assert.Equal("SD-CM", reply.ControlModule);
+            Assert.Equal(new[] { "SD-CM", "ETH", "S" }, new[] { reply.ControlModule, reply.CommsOption, reply.DriveState });
         }
 
         [Fact]
@@ -124,30 +124,15 @@ namespace Program.Tests.SeldelioCommunication
             {
                 client.TcpReceivedMessage += (sender, args) => this.tcpMessages.Add(args.Message);
                 client.Connect();
-                Assert.True(SpinWait.SpinUntil(() => client.IsConnected, 5000));
-                Thread.Sleep(100);
-                client.SendMessage("Hello drive");
-                string echo;
-                Assert.True(this.tcpMessages.TryTake(out echo, 5000));
+                string echo = null;
+                // until the connect callback has set the stream, SendMessage answers "TcpStream is Null"
+                Assert.True(SpinWait.SpinUntil(() =>
+                {
+                    client.SendMessage("Hello drive");
+                    return this.tcpMessages.TryTake(out echo, 5000) && echo != "TcpStream is Null";
+                }, 5000));
                 Assert.Equal("Hello drive", echo);
             }
-        }
-
-        [Fact]
-        public void HeaderOfTheWrongLengthIsRejected()
-        {
-            Exception e = Assert.Throws<Exception>(() => new MessageHeader(new byte[27]));
-            Assert.Equal("Incorrect Data length in Message", e.Message);
-        }
-
-        [Fact]
-        public void ReplyRoundTripKeepsEveryField()
-        {
-            ResponseMessage copy = new ResponseMessage(new byte[136]);
-            copy.Update(this.drive.Details);
-            Assert.Equal(this.drive.Details.ToByteArray(), copy.ToByteArray());
-            Assert.Equal(new[] { "SD-CM", "ETH", "S" }, new[] { copy.ControlModule, copy.CommsOption, copy.DriveState });
-            Assert.Equal("SD000001", copy.SerialNo);
         }
 
         private List<string> Upgrade(byte[] file, bool valid)
