@@ -19,11 +19,6 @@ namespace System.Management
 
         public ManagementObjectCollection Get()
         {
-            if (this.query.IndexOf("FROM Win32_NetworkAdapterConfiguration", StringComparison.OrdinalIgnoreCase) < 0)
-            {
-                throw new NotSupportedException("Only Win32_NetworkAdapterConfiguration is answered here: " + this.query);
-            }
-
             bool ipEnabledOnly = this.query.IndexOf("IPEnabled='True'", StringComparison.OrdinalIgnoreCase) >= 0;
             var objects = new List<ManagementObject>();
             foreach (NetworkInterface adapter in NetworkInterface.GetAllNetworkInterfaces())
