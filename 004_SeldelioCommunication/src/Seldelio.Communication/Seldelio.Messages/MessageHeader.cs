@@ -58,7 +58,6 @@ namespace Seldelio.Communication.Seldelio.Messages
 
         public MessageHeader()
         {
-            this.MsgType = string.Empty;
         }
 
         public MessageHeader(byte[] frame)
