@@ -11,9 +11,9 @@ namespace Seldelio.Communication.Seldelio.Messages
     /// </summary>
     public class MessageHeader
     {
-        protected const int msgTypeSize = 16;
-        protected const int versionSize = 2;
-        protected const int reservedHeaderSize = 8;
+        private const int msgTypeSize = 16;
+        private const int versionSize = 2;
+        private const int reservedHeaderSize = 8;
 
         protected static int headerTotalDataSize = 28;
 
@@ -54,7 +54,7 @@ namespace Seldelio.Communication.Seldelio.Messages
 
         protected byte[] versionBytes = new byte[versionSize];
 
-        protected byte[] reservedHeader = new byte[reservedHeaderSize];
+        private byte[] reservedHeader = new byte[reservedHeaderSize];
 
         public MessageHeader()
         {
