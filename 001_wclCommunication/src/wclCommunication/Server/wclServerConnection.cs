@@ -133,6 +133,8 @@ namespace wclCommunication
                     if (Client != null)
                     {
                         this.SetClientEvents(Client);
+                        // Listed before it runs: with mpAsync it may go, and unlist itself, at once.
+                        this.FClients.Add(Client);
 
                         try
                         {
@@ -143,8 +145,8 @@ namespace wclCommunication
                         }
                         catch { }
 
-                        if (Res == wclErrors.WCL_E_SUCCESS)
-                            this.FClients.Add(Client);
+                        if (Res != wclErrors.WCL_E_SUCCESS)
+                            this.FClients.Remove(Client);
                     }
                     else
                         Res = wclConnectionErrors.WCL_E_CONNECTION_UNABLE_FIND_CLIENT_CLASS;
