@@ -315,7 +315,7 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
             {
                 this.tcpClient.EndConnect(result);
 
-                if (result == this.asynResult)
+                if (result == this.asynResult || result.CompletedSynchronously)
                 {
                     if (this.tcpClient.Connected)
                     {
