@@ -162,6 +162,8 @@ namespace wclCommunication
             : base(Connection)
         {
             FRoot = Path.GetFullPath(Root);
+            if (Path.GetDirectoryName(FRoot) != null)
+                FRoot = FRoot.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
             FPath = FRoot;
 
             this.OnDisconnected = null;
