@@ -97,7 +97,7 @@ public interface IPropertyValueStatics
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [return: MarshalAs(UnmanagedType.I4)]
     Int32 CreateBoolean(
-        [In] [MarshalAs(UnmanagedType.U4)] Boolean value,
+        [In] [MarshalAs(UnmanagedType.U1)] Boolean value,
         [MarshalAs(UnmanagedType.Interface)] out IInspectable propertyValue
         );
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -115,7 +115,7 @@ public interface IPropertyValueStatics
     [MethodImpl(MethodImplOptions.PreserveSig)]
     [return: MarshalAs(UnmanagedType.I4)]
     Int32 CreateGuid(
-        [In] [MarshalAs(UnmanagedType.LPStruct)] Guid value,
+        [In] Guid value,
         [MarshalAs(UnmanagedType.Interface)] out IInspectable propertyValue
         );
     [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -223,7 +223,7 @@ public interface IPropertyValueStatics
     Int32 CreateBooleanArray(
         [In] [MarshalAs(UnmanagedType.U4)] UInt32 __valueSize,
         [In]
-        [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.U4,
+        [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.U1,
                    SizeParamIndex = 0)] Boolean[] value,
         [MarshalAs(UnmanagedType.Interface)] out IInspectable propertyValue
         );
