@@ -39,7 +39,7 @@ namespace wclCommon
 
                     [MethodImpl(MethodImplOptions.PreserveSig)]
                     [return: MarshalAs(UnmanagedType.I4)]
-                    Int32 get_IsNumericScalar([MarshalAs(UnmanagedType.U4)] out Boolean value);
+                    Int32 get_IsNumericScalar([MarshalAs(UnmanagedType.U1)] out Boolean value);
 
                     [MethodImpl(MethodImplOptions.PreserveSig)]
                     [return: MarshalAs(UnmanagedType.I4)]
@@ -83,7 +83,7 @@ namespace wclCommon
 
                     [MethodImpl(MethodImplOptions.PreserveSig)]
                     [return: MarshalAs(UnmanagedType.I4)]
-                    Int32 GetBoolean([MarshalAs(UnmanagedType.U4)] out Boolean value);
+                    Int32 GetBoolean([MarshalAs(UnmanagedType.U1)] out Boolean value);
 
                     [MethodImpl(MethodImplOptions.PreserveSig)]
                     [return: MarshalAs(UnmanagedType.I4)]
@@ -91,7 +91,7 @@ namespace wclCommon
 
                     [MethodImpl(MethodImplOptions.PreserveSig)]
                     [return: MarshalAs(UnmanagedType.I4)]
-                    Int32 GetGuid([MarshalAs(UnmanagedType.LPStruct)] out Guid value);
+                    Int32 GetGuid(out Guid value);
 
                     [MethodImpl(MethodImplOptions.PreserveSig)]
                     [return: MarshalAs(UnmanagedType.I4)]
@@ -166,7 +166,7 @@ namespace wclCommon
                     [MethodImpl(MethodImplOptions.PreserveSig)]
                     [return: MarshalAs(UnmanagedType.I4)]
                     Int32 GetBooleanArray([MarshalAs(UnmanagedType.U4)] out UInt32 __valueSize, 
-                        [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.U4, SizeParamIndex = 0)] out Boolean[] value);
+                        [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.U1, SizeParamIndex = 0)] out Boolean[] value);
 
                     [MethodImpl(MethodImplOptions.PreserveSig)]
                     [return: MarshalAs(UnmanagedType.I4)]
