@@ -25,19 +25,19 @@ namespace wclCommon.Api.Win
 
             [MethodImpl(MethodImplOptions.PreserveSig)]
             [return: MarshalAs(UnmanagedType.I4)]
-            int GetAt([In, MarshalAs(UnmanagedType.U4)] uint index, [Out, MarshalAs(UnmanagedType.SysInt)] IntPtr item);
+            int GetAt([In, MarshalAs(UnmanagedType.U4)] uint index, [MarshalAs(UnmanagedType.SysInt)] out IntPtr item);
 
             [MethodImpl(MethodImplOptions.PreserveSig)]
             [return: MarshalAs(UnmanagedType.I4)]
-            int get_Size([Out, MarshalAs(UnmanagedType.U4)] uint size);
+            int get_Size([MarshalAs(UnmanagedType.U4)] out uint size);
 
             [MethodImpl(MethodImplOptions.PreserveSig)]
             [return: MarshalAs(UnmanagedType.I4)]
-            int IndexOf([In, MarshalAs(UnmanagedType.SysInt)] IntPtr item, [MarshalAs(UnmanagedType.U4)] out uint index, [MarshalAs(UnmanagedType.U4)] out bool found);
+            int IndexOf([In, MarshalAs(UnmanagedType.SysInt)] IntPtr item, [MarshalAs(UnmanagedType.U4)] out uint index, [MarshalAs(UnmanagedType.U1)] out bool found);
 
             [MethodImpl(MethodImplOptions.PreserveSig)]
             [return: MarshalAs(UnmanagedType.I4)]
-            int GetMany([In, MarshalAs(UnmanagedType.U4)] uint startIndex, [In, MarshalAs(UnmanagedType.U4)] uint capacity, [In, Out, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.SysInt, SizeParamIndex = 1)] ref IntPtr[] items, [Out, MarshalAs(UnmanagedType.U4)] out uint actual);
+            int GetMany([In, MarshalAs(UnmanagedType.U4)] uint startIndex, [In, MarshalAs(UnmanagedType.U4)] uint capacity, [In, Out, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.SysInt, SizeParamIndex = 1)] IntPtr[] items, [Out, MarshalAs(UnmanagedType.U4)] out uint actual);
         }
 
 
@@ -100,7 +100,7 @@ namespace wclCommon.Api.Win
 
             [MethodImpl(MethodImplOptions.PreserveSig)]
             [return: MarshalAs(UnmanagedType.I4)]
-            int GetMany([In, MarshalAs(UnmanagedType.U4)] uint startIndex, [In, MarshalAs(UnmanagedType.U4)] uint capacity, [In, Out, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.SysInt, SizeParamIndex = 1)] ref IntPtr[] items, [Out, MarshalAs(UnmanagedType.U4)] out uint actual);
+            int GetMany([In, MarshalAs(UnmanagedType.U4)] uint startIndex, [In, MarshalAs(UnmanagedType.U4)] uint capacity, [In, Out, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.SysInt, SizeParamIndex = 1)] IntPtr[] items, [Out, MarshalAs(UnmanagedType.U4)] out uint actual);
 
             [MethodImpl(MethodImplOptions.PreserveSig)]
             [return: MarshalAs(UnmanagedType.I4)]
@@ -162,7 +162,7 @@ namespace wclCommon.Api.Win
 
             [MethodImpl(MethodImplOptions.PreserveSig)]
             [return: MarshalAs(UnmanagedType.I4)]
-            int GetMany([In] uint capacity, [In, Out, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.SysInt, SizeParamIndex = 0)] ref IntPtr[] items, [MarshalAs(UnmanagedType.U4)] out uint actual);
+            int GetMany([In] uint capacity, [In, Out, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.SysInt, SizeParamIndex = 0)] IntPtr[] items, [MarshalAs(UnmanagedType.U4)] out uint actual);
         }
         #region
 
@@ -220,7 +220,7 @@ namespace wclCommon.Api.Win
 
             [MethodImpl(MethodImplOptions.PreserveSig)]
             [return: MarshalAs(UnmanagedType.I4)]
-            int GetMany([In, MarshalAs(UnmanagedType.U4)] uint capacity, [In, Out, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.Interface, SizeParamIndex = 0)] ref IHSTRINGInspectableKeyValuePair[] items, [MarshalAs(UnmanagedType.U4)] out uint actual);
+            int GetMany([In, MarshalAs(UnmanagedType.U4)] uint capacity, [In, Out, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.Interface, SizeParamIndex = 0)] IHSTRINGInspectableKeyValuePair[] items, [MarshalAs(UnmanagedType.U4)] out uint actual);
         }
 
 
@@ -247,7 +247,7 @@ namespace wclCommon.Api.Win
 
             [MethodImpl(MethodImplOptions.PreserveSig)]
             [return: MarshalAs(UnmanagedType.I4)]
-            int get_Value([Out, MarshalAs(UnmanagedType.Interface)] IInspectable value);
+            int get_Value([MarshalAs(UnmanagedType.Interface)] out IInspectable value);
         }
         #endregion
 
