@@ -368,14 +368,14 @@ public sealed class wclErrorInformation {
       } 
 
       try {
-        foreach (System.Xml.XmlElement Element in FRootElement.ChildNodes) {
+        foreach (System.Xml.XmlNode Element in FRootElement.ChildNodes) {
 
           if (Element.LocalName == "framework") {
 
-            foreach (System.Xml.XmlElement Category in Element.ChildNodes) {
+            foreach (System.Xml.XmlNode Category in Element.ChildNodes) {
 
               if (Category.LocalName == "category") 
-                foreach (System.Xml.XmlElement Err in Category.ChildNodes) {
+                foreach (System.Xml.XmlNode Err in Category.ChildNodes) {
 
                   if (Err.LocalName == "error") {
 
