@@ -863,7 +863,12 @@ public class wclMessageBroadcaster : System.IDisposable {
 
     if (FThread != (System.Threading.Thread)null) {
       wclCommon.Api.Win.User32.PostMessage(FWnd, wclCommon.Api.Win.User32.WM_CLOSE, (IntPtr)0, (IntPtr)0);
-      wclThreads.CloseThread(ref FThread);
+      if (FThread == System.Threading.Thread.CurrentThread) {
+        FThread = null;
+      }
+      else {
+        wclThreads.CloseThread(ref FThread);
+      }
     }
 
     if (Disposing) {
