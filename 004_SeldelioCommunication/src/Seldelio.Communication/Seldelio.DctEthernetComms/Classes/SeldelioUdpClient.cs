@@ -46,6 +46,9 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
 			catch ( Exception ex )
 			{
 				RaiseStringMessage( ex.Message );
+				udp?.Close();
+				udp = null;
+				throw;
 			}
 		}
 
