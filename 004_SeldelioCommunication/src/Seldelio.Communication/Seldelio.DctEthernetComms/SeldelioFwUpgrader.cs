@@ -229,7 +229,7 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
 
         private void ping_PingCompleted(object sender, PingCompletedEventArgs e)
         {
-            if (e.Reply.Status == IPStatus.Success)
+            if (e.Reply != null && e.Reply.Status == IPStatus.Success)
                 this.FwUpgraderState = FwUpgraderState.TcpConnectSuccess;
             else
                 this.FwUpgraderState = FwUpgraderState.TcpConnectFailed;
@@ -393,7 +393,12 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
                 }
                 catch (System.Exception e)
                 {
-                    this.RaiseTcpMessage(e.Message);
+                    if (this.TcpReceivedMessage != null)
+                    {
+                        MessageReceivedEventArgs args = new MessageReceivedEventArgs();
+                        args.Message = e.Message;
+                        this.TcpReceivedMessage(this, args);
+                    }
                 }
             }
             else
@@ -425,6 +430,12 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
                     // do a blocking read on the TCP stream and wait for a messagev
                     int bytesRead = this.tcpStream.Read(this.receiveBuffer, 0, receiveBuffer.Length);
 
+                    if (bytesRead == 0)
+                    {
+                        this.RaiseTcpMessage("TcpConnectionClosed");
+                        break;
+                    }
+
                     // convert this message into a string of ASCII
                     List<byte> receivedReply = this.receiveBuffer.ToList().Take(bytesRead).ToList<byte>();
 
@@ -453,7 +464,14 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
 
         private void WriteCompleted(IAsyncResult result)
         {
-            this.tcpStream.EndWrite(result);
+            try
+            {
+                this.tcpStream.EndWrite(result);
+            }
+            catch (System.Exception)
+            {
+                // the listening thread reports a closed connection
+            }
         }
 
         public void Dispose()
@@ -467,6 +485,10 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
             if (tcpListenThread != null)
             {
                 this.tcpListenThreadRunning = false;
+                if (this.tcpStream != null)
+                {
+                    this.tcpStream.Close();
+                }
                 this.tcpListenThread.Join();
                 this.tcpListenThread = null;
             }
