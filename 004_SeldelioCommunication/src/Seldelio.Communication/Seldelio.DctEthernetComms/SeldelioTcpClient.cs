@@ -120,6 +120,10 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
 
                     // do a blocking read on the TCP stream and wait for a messagev
                     int bytesRead = this.tcpStream.Read(receiveBuffer, 0, receiveBuffer.Length);
+                    if (bytesRead == 0)
+                    {
+                        break;
+                    }
 
                     // convert this message into a string of ASCII
                     List<byte> receivedReply = this.receiveBuffer.ToList().Take(bytesRead).ToList<byte>();
@@ -138,7 +142,14 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
 
         private void WriteCompleted(IAsyncResult result)
         {
-            this.tcpStream.EndWrite(result);
+            try
+            {
+                this.tcpStream.EndWrite(result);
+            }
+            catch (System.Exception e)
+            {
+                this.RaiseMessage(e.Message);
+            }
         }
 
         public void Dispose()
