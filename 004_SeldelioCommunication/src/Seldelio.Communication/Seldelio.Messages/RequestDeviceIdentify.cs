@@ -100,6 +100,8 @@ namespace Seldelio.Communication.Seldelio.Messages
             var detailings = (DetailDataStructure)RawDataToObject(ref detailsBytes, typeof(DetailDataStructure), detailTotalDataSize);
 
             unused_1 = detailings.unused_1;
+            macId = detailings.macId;
+            time = (UInt16)((detailings.time[0] << 8) | detailings.time[1]);
         }
 
         /// <summary>
