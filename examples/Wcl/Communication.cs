@@ -125,7 +125,8 @@ namespace WclExample
                 foreach (wclObexFileObject Item in (wclObexFileObject[])LastResult ?? new wclObexFileObject[0])
                     Console.WriteLine("  " + Item.Name + " " + Item.Size + " bytes");
                 Fine = Fine && Obex("FTP get 'hello.txt'", () => Client.Get("hello.txt", new MemoryStream()));
-                Console.WriteLine("  '" + Encoding.ASCII.GetString(((MemoryStream)LastResult).ToArray()) + "'");
+                if (Fine)
+                    Console.WriteLine("  '" + Encoding.ASCII.GetString(((MemoryStream)LastResult).ToArray()) + "'");
                 return Fine &&
                     Obex("FTP get 'missing.txt'", () => Client.Get("missing.txt", new MemoryStream()),
                         wclConnectionErrors.WCL_E_OBEX_NOT_FOUND) &&
