@@ -318,7 +318,7 @@ namespace wclCommon.Api.Win {
 
             [PreserveSig]
             [return: MarshalAs(UnmanagedType.I4)]
-            int GetMany([In, MarshalAs(UnmanagedType.U4)] uint startIndex, [In, MarshalAs(UnmanagedType.U4)] uint capacity, [In, Out, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.Interface, SizeParamIndex = 1)] ref IDeviceInformation items, [MarshalAs(UnmanagedType.U4)] out uint actual);
+            int GetMany([In, MarshalAs(UnmanagedType.U4)] uint startIndex, [In, MarshalAs(UnmanagedType.U4)] uint capacity, [In, Out, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.Interface, SizeParamIndex = 1)] IDeviceInformation[] items, [MarshalAs(UnmanagedType.U4)] out uint actual);
         }
         #endregion
 

@@ -270,7 +270,7 @@ namespace wclCommon.Api.Win
 
             [PreserveSig]
             [return: MarshalAs(UnmanagedType.I4)]
-            int GetMany([In, MarshalAs(UnmanagedType.U4)]uint startIndex, [In, MarshalAs(UnmanagedType.U4)] uint capacity, [Out, In, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.Interface, SizeParamIndex = 1)]ref IRadio[] items, [MarshalAs(UnmanagedType.U4)]out uint actual);
+            int GetMany([In, MarshalAs(UnmanagedType.U4)]uint startIndex, [In, MarshalAs(UnmanagedType.U4)] uint capacity, [Out, In, MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.Interface, SizeParamIndex = 1)]IRadio[] items, [MarshalAs(UnmanagedType.U4)]out uint actual);
         }
 
         /// <summary>
