@@ -114,6 +114,25 @@ namespace Program.Tests.Communication
         }
 
         [Fact]
+        public void FtpServerRootGivenWithATrailingSeparatorStillEndsTheWayUp()
+        {
+            string Root = Directory.CreateTempSubdirectory("wclftp").FullName;
+            Directory.CreateDirectory(Path.Combine(Root, "docs"));
+            using (ObexSession S = new ObexSession(Client => new wclObexFtpServer(Client, Root + Path.DirectorySeparatorChar)))
+            {
+                wclObexFtpClient Ftp = new wclObexFtpClient(S.Connection);
+                S.Watch(Ftp);
+                Ftp.OnSetPathComplete += (Sender, Error, Description) => S.Add("setpath", Error);
+                S.Run(Ftp.Connect, "connect");
+                S.Run(() => Ftp.ChangeDir("docs"), "setpath");
+                S.Run(() => Ftp.ChangeDir(".."), "setpath");
+                S.Run(() => Ftp.ChangeDir(".."), "setpath", wclConnectionErrors.WCL_E_OBEX_NOT_FOUND);
+                S.Run(() => Ftp.Disconnect(""), "disconnect");
+            }
+            Directory.Delete(Root, true);
+        }
+
+        [Fact]
         public void OppClientPushesAndPullsObjectsOfTheOppServer()
         {
             byte[] Card = Encoding.ASCII.GetBytes("BEGIN:VCARD\r\nFN:Owner\r\nEND:VCARD\r\n");

@@ -60,6 +60,15 @@ namespace Program.Tests.SeldelioCommunication
         }
 
         [Fact]
+        public void IdentifyRequestReadsBackItsMacIdAndTime()
+        {
+            var request = new RequestDeviceIdentify(null, driveAddress) { MacId = new byte[] { 0, 0x50, 0xC2, 0, 0, 1 }, Time = 0x1234 };
+            var copy = new RequestDeviceIdentify(null);
+            copy.Initialize(request.ToByteArray());
+            Assert.Equal((request.MacIdString, request.Time), (copy.MacIdString, copy.Time));
+        }
+
+        [Fact]
         public void ChangeSetsTheTcpPort()
         {
             int port = FreePort();
@@ -132,6 +141,51 @@ namespace Program.Tests.SeldelioCommunication
                     return this.tcpMessages.TryTake(out echo, 5000) && echo != "TcpStream is Null";
                 }, 5000));
                 Assert.Equal("Hello drive", echo);
+            }
+        }
+
+        [Fact]
+        public void TextClientStopsReadingWhenTheDriveCloses()
+        {
+            var listener = new TcpListener(driveAddress, 0);
+            listener.Start();
+            using (var client = new SeldelioTcpClient(driveAddress, ((IPEndPoint)listener.LocalEndpoint).Port))
+            {
+                client.TcpReceivedMessage += (sender, args) => this.tcpMessages.Add(args.Message);
+                client.Connect();
+                listener.AcceptSocket().Close();
+                string message;
+                Assert.False(this.tcpMessages.TryTake(out message, 1000), "got '" + message + "'");
+            }
+
+            listener.Stop();
+        }
+
+        [Fact]
+        public void UpgraderReportsABootLoaderThatClosesAndDisposesWhileOneIsSilent()
+        {
+            foreach (bool closes in new[] { true, false })
+            {
+                var listener = new TcpListener(driveAddress, 0);
+                listener.Start();
+                var upgrader = this.Upgrader(this.Scan());
+                upgrader.RemotePort = ((IPEndPoint)listener.LocalEndpoint).Port;
+                upgrader.GetFwBytes(new MemoryStream(Firmware.Create(new byte[] { 2, 0, 0, 0x21 }, 4096)));
+                upgrader.SendFwStream();
+                Socket bootLoader = listener.AcceptSocket();
+                bootLoader.Send(new byte[] { (byte)DriveState.ReadyToReceive });
+                string message;
+                Assert.True(this.tcpMessages.TryTake(out message, 5000) && message == "ReadyToReceive");
+                if (closes)
+                {
+                    bootLoader.Shutdown(SocketShutdown.Send);
+                    Assert.True(this.tcpMessages.TryTake(out message, 5000));
+                    Assert.Equal("TcpConnectionClosed", message);
+                }
+
+                Assert.True(System.Threading.Tasks.Task.Run(upgrader.Dispose).Wait(5000), "Dispose did not return");
+                bootLoader.Close();
+                listener.Stop();
             }
         }
 
