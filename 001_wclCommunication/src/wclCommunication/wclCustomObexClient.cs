@@ -89,7 +89,7 @@ namespace wclCommunication
             FRequest = wclObex.obrNone;
 
             ushort Size = (ushort)((Buffer[1] << 8) + Buffer[2]);
-            string Desc = wclObex.GetDescription(Buffer, Size, 3);
+            string Desc = wclObex.GetDescription(Buffer, Size, wclObex.cMinPacketSize);
 
             Stream Str;
 
@@ -124,14 +124,14 @@ namespace wclCommunication
             byte Opcode = (byte)(Buffer[0] & 0x7F);
 
             ushort Size = (ushort)((Buffer[1] << 8) + Buffer[2]);
-            string Desc = wclObex.GetDescription(Buffer, Size, 3 + wclObex.cConnectSize);
+            string Desc = wclObex.GetDescription(Buffer, Size, wclObex.cMinPacketSize + wclObex.cConnectSize);
 
             int err;
 
             if (Opcode == wclObex.obrSuccess)
             {
                 FMaxSize = (ushort)((Buffer[5] << 8) + Buffer[6]);
-                FConnectionId = wclObex.GetConnectionId(Buffer, Size, 3 + wclObex.cConnectSize);
+                FConnectionId = wclObex.GetConnectionId(Buffer, Size, wclObex.cMinPacketSize + wclObex.cConnectSize);
                 FConnected = true;
 
                 err = wclErrors.WCL_E_SUCCESS;
@@ -151,7 +151,7 @@ namespace wclCommunication
             byte Opcode = (byte)(Buffer[0] & 0x7F);
 
             ushort Size = (ushort)((Buffer[1] << 8) + Buffer[2]);
-            string Desc = wclObex.GetDescription(Buffer, Size, 3);
+            string Desc = wclObex.GetDescription(Buffer, Size, wclObex.cMinPacketSize);
 
             int Err;
 
