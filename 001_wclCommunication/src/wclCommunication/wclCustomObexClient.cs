@@ -629,7 +629,7 @@ namespace wclCommunication
                 }
                 else
                 {
-                    Size += (ushort)(wclObex.cBodySize);
+                    Size += wclObex.cBodySize;
                 }
             }
 
