@@ -289,7 +289,7 @@ namespace wclCommon {
     }
 
     public int Post(wclMessage Message, bool Sync = false) {
-      if (Message == null) return 65536;
+      if (Message == null) return wclErrors.WCL_E_INVALID_ARGUMENT;
     
       Monitor.Enter(this.FCS);
 
