@@ -61,11 +61,11 @@ namespace wclCommon {
       }
 
       while (this.FListening && MessageQueue.Count > 0) {
-        wclMessage oM = MessageQueue[0];
+        wclMessage oMessage = MessageQueue[0];
         MessageQueue.RemoveAt(0);
-        oM.FProcessed = (uint) Environment.TickCount;
-        this.DoMessage(oM);
-        oM.Release();
+        oMessage.FProcessed = (uint) Environment.TickCount;
+        this.DoMessage(oMessage);
+        oMessage.Release();
       }
 
       if (MessageQueue.Count > 0) foreach (wclMessage oMessage in MessageQueue) { oMessage.Release(); };
