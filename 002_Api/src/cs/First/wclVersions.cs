@@ -26,17 +26,17 @@ namespace wclCommon {
       IntPtr hBuf;
       int iRes;
 
-      iRes = (int) Api.Win.Registry.RegOpenKey(Api.Win.Registry.HKEY_LOCAL_MACHINE, "Software\\Microsoft\\Windows NT\\CurrentVersion", out hKey);
+      iRes = Api.Win.Registry.RegOpenKey(Api.Win.Registry.HKEY_LOCAL_MACHINE, "Software\\Microsoft\\Windows NT\\CurrentVersion", out hKey);
       if (iRes != Api.Win.WinError.ERROR_SUCCESS) return;
 
       uiSize = 510;
       hBuf = wclHelpers.AllocHGlobal((int) uiSize);
       if (hBuf != IntPtr.Zero) {
-        iRes = (int) Api.Win.Registry.RegQueryValueEx(hKey, "EditionID", IntPtr.Zero, IntPtr.Zero, hBuf, ref uiSize);
+        iRes = Api.Win.Registry.RegQueryValueEx(hKey, "EditionID", IntPtr.Zero, IntPtr.Zero, hBuf, ref uiSize);
         if (iRes == Api.Win.WinError.ERROR_SUCCESS && Marshal.PtrToStringAuto(hBuf).IndexOf("IoTUAP") > -1) {
           uiSize = 510;
           for (ushort i = 0; i < uiSize; i++) { Marshal.WriteByte(hBuf, i, 0); }
-          iRes = (int) Api.Win.Registry.RegQueryValueEx(hKey, "InstallationType", IntPtr.Zero, IntPtr.Zero, hBuf, ref uiSize);
+          iRes = Api.Win.Registry.RegQueryValueEx(hKey, "InstallationType", IntPtr.Zero, IntPtr.Zero, hBuf, ref uiSize);
           if (iRes == Api.Win.WinError.ERROR_SUCCESS) {
             FIsWinIot = Marshal.PtrToStringAuto(hBuf).IndexOf("IoTCore") > -1;
           }
