@@ -90,8 +90,8 @@ namespace wclCommon {
     }
 
     private static void ReadOsVersion() {
-      uint uiTmp = 0;
-      uint uiSz = Api.Win.Version.GetFileVersionInfoSize("kernel32.dll", ref uiTmp);
+      uint uiHandle = 0;
+      uint uiSz = Api.Win.Version.GetFileVersionInfoSize("kernel32.dll", ref uiHandle);
       if (uiSz == 0) return;
 
       IntPtr hBuf = wclHelpers.AllocHGlobal((int) uiSz);
