@@ -379,16 +379,16 @@ public sealed class wclErrorInformation {
 
                   if (Err.LocalName == "error") {
 
-                    int v = System.Convert.ToInt32(Err.Attributes["value"].Value, 16);
+                    int Value = System.Convert.ToInt32(Err.Attributes["value"].Value, 16);
 
-                    if (v == Error) {
+                    if (Value == Error) {
                       Details.Error = Error;
                       Details.Framework = Element.Attributes["name"].Value;
                       Details.Category = Category.Attributes["name"].Value;
                       Details.Constant = Err.Attributes["const"].Value;
                       Details.Description = Err.InnerText;
                       return true;
-                    } // if (v == Error)
+                    } // if (Value == Error)
 
                   } // if (Err.LocalName == "error")
 
