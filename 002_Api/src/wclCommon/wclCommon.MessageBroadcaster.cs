@@ -460,7 +460,7 @@ public class wclMessageBroadcaster : System.IDisposable {
         DevIntf.dbcc_size = (uint)System.Runtime.InteropServices.Marshal.SizeOf(DevIntf);
         DevIntf.dbcc_devicetype = wclCommon.Api.Win.User32.DBT_DEVTYP_DEVICEINTERFACE;
 
-        IntPtr Data = wclHelpers.AllocHGlobal((int)System.Runtime.InteropServices.Marshal.SizeOf(DevIntf));
+        IntPtr Data = wclHelpers.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(DevIntf));
 
         if (Data == (IntPtr)0) {
           FError = wclMessageBroadcaster_OutOfMemory;
