@@ -196,27 +196,27 @@ public class wclMessageBroadcaster : System.IDisposable {
     DevClass = Guid.Empty;
     uint Size = (uint)System.Runtime.InteropServices.Marshal.SizeOf(typeof(Guid));
 
-    IntPtr p = wclHelpers.AllocHGlobal((int)Size);
+    IntPtr pClassGuid = wclHelpers.AllocHGlobal((int)Size);
 
-    if (p == (IntPtr)0) {
+    if (pClassGuid == (IntPtr)0) {
       return false;
     }
 
-    uint dev;
-    uint Result = wclCommon.Api.Win.CfgMgr.CM_Locate_DevNode(out dev, DevName, wclCommon.Api.Win.CfgMgr.CM_LOCATE_DEVNODE_PHANTOM);
+    uint DevInst;
+    uint Result = wclCommon.Api.Win.CfgMgr.CM_Locate_DevNode(out DevInst, DevName, wclCommon.Api.Win.CfgMgr.CM_LOCATE_DEVNODE_PHANTOM);
 
     if (Result == wclCommon.Api.Win.CfgMgr.CR_SUCCESS) {
 
       uint IntfType = 0;
-      Result = wclCommon.Api.Win.CfgMgr.CM_Get_DevNode_Property(dev, ref wclCommon.Api.Win.CfgMgr.DEVPKEY_Device_ClassGuid, ref IntfType, p, ref Size, 0);
+      Result = wclCommon.Api.Win.CfgMgr.CM_Get_DevNode_Property(DevInst, ref wclCommon.Api.Win.CfgMgr.DEVPKEY_Device_ClassGuid, ref IntfType, pClassGuid, ref Size, 0);
 
       if (Result == wclCommon.Api.Win.CfgMgr.CR_SUCCESS) {
-        DevClass = (Guid)System.Runtime.InteropServices.Marshal.PtrToStructure(p, typeof(Guid));
+        DevClass = (Guid)System.Runtime.InteropServices.Marshal.PtrToStructure(pClassGuid, typeof(Guid));
       }
 
     }
 
-    System.Runtime.InteropServices.Marshal.FreeHGlobal(p);
+    System.Runtime.InteropServices.Marshal.FreeHGlobal(pClassGuid);
 
     return Result == wclCommon.Api.Win.CfgMgr.CR_SUCCESS;
 
@@ -598,12 +598,12 @@ public class wclMessageBroadcaster : System.IDisposable {
 
     lock (FReceiversCS) {
 
-      int I = FReceivers.IndexOf(Receiver);
-      if (I == -1) {
+      int Idx = FReceivers.IndexOf(Receiver);
+      if (Idx == -1) {
         return wclMessageBroadcaster_ReceiverNotExists;
       }
 
-      FReceivers.RemoveAt(I);
+      FReceivers.RemoveAt(Idx);
 
       return wclMessageBroadcaster_NoError;
 
