@@ -14,20 +14,20 @@ namespace Tellaren.CTS602.Device
             {
                 return null;
             }
-            double? num = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Year") as RegisterNumeric)?.ActualValue;
-            double? num2 = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Month") as RegisterNumeric)?.ActualValue;
-            double? num3 = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Day") as RegisterNumeric)?.ActualValue;
-            double? num4 = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Hour") as RegisterNumeric)?.ActualValue;
-            double? num5 = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Minute") as RegisterNumeric)?.ActualValue;
-            double? num6 = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Second") as RegisterNumeric)?.ActualValue;
+            double? year = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Year") as RegisterNumeric)?.ActualValue;
+            double? month = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Month") as RegisterNumeric)?.ActualValue;
+            double? day = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Day") as RegisterNumeric)?.ActualValue;
+            double? hour = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Hour") as RegisterNumeric)?.ActualValue;
+            double? minute = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Minute") as RegisterNumeric)?.ActualValue;
+            double? second = (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Second") as RegisterNumeric)?.ActualValue;
 
-            if (!(!num.HasValue || double.IsNaN(num.Value) || !num2.HasValue || double.IsNaN(num2.Value)
-                || !num3.HasValue || double.IsNaN(num3.Value) || !num4.HasValue || double.IsNaN(num4.Value)
-                || !num5.HasValue || double.IsNaN(num5.Value) || !num6.HasValue || double.IsNaN(num6.Value)))
+            if (!(!year.HasValue || double.IsNaN(year.Value) || !month.HasValue || double.IsNaN(month.Value)
+                || !day.HasValue || double.IsNaN(day.Value) || !hour.HasValue || double.IsNaN(hour.Value)
+                || !minute.HasValue || double.IsNaN(minute.Value) || !second.HasValue || double.IsNaN(second.Value)))
             {
-                return new DateTime(Convert.ToInt32(num.Value), Convert.ToInt32(num2.Value),
-                    Convert.ToInt32(num3.Value), Convert.ToInt32(num4.Value),
-                    Convert.ToInt32(num5.Value), Convert.ToInt32(num6.Value));
+                return new DateTime(Convert.ToInt32(year.Value), Convert.ToInt32(month.Value),
+                    Convert.ToInt32(day.Value), Convert.ToInt32(hour.Value),
+                    Convert.ToInt32(minute.Value), Convert.ToInt32(second.Value));
             }
             return null;
         }
@@ -35,58 +35,58 @@ namespace Tellaren.CTS602.Device
         public void UpdateDefaultDateTime(IEnumerable<Register> registers, bool isConnected)
         {
             DateTime now = System.DateTime.Now;
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Second") is RegisterNumeric registerNumeric)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Second") is RegisterNumeric secondRegister)
             {
-                registerNumeric.DefaultValue = (isConnected ? ((double)now.Second) : double.NaN);
+                secondRegister.DefaultValue = (isConnected ? ((double)now.Second) : double.NaN);
             }
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Minute") is RegisterNumeric registerNumeric2)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Minute") is RegisterNumeric minuteRegister)
             {
-                registerNumeric2.DefaultValue = (isConnected ? ((double)now.Minute) : double.NaN);
+                minuteRegister.DefaultValue = (isConnected ? ((double)now.Minute) : double.NaN);
             }
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Hour") is RegisterNumeric registerNumeric3)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Hour") is RegisterNumeric hourRegister)
             {
-                registerNumeric3.DefaultValue = (isConnected ? ((double)now.Hour) : double.NaN);
+                hourRegister.DefaultValue = (isConnected ? ((double)now.Hour) : double.NaN);
             }
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Day") is RegisterNumeric registerNumeric4)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Day") is RegisterNumeric dayRegister)
             {
-                registerNumeric4.DefaultValue = (isConnected ? ((double)now.Day) : double.NaN);
+                dayRegister.DefaultValue = (isConnected ? ((double)now.Day) : double.NaN);
             }
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Month") is RegisterNumeric registerNumeric5)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Month") is RegisterNumeric monthRegister)
             {
-                registerNumeric5.DefaultValue = (isConnected ? ((double)now.Month) : double.NaN);
+                monthRegister.DefaultValue = (isConnected ? ((double)now.Month) : double.NaN);
             }
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Year") is RegisterNumeric registerNumeric6)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Year") is RegisterNumeric yearRegister)
             {
-                registerNumeric6.DefaultValue = (isConnected ? ((double)now.Year) : double.NaN);
+                yearRegister.DefaultValue = (isConnected ? ((double)now.Year) : double.NaN);
             }
         }
 
         public IEnumerable<(Register Register, object)> UpdateDeviceTime(IEnumerable<Register> registers, System.DateTime now)
         {
             List<(Register, object)> list = new List<(Register, object)>();
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Second") is RegisterNumeric registerNumeric)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Second") is RegisterNumeric secondRegister)
             {
-                list.Add((registerNumeric, (double)now.Second));
+                list.Add((secondRegister, (double)now.Second));
             }
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Minute") is RegisterNumeric registerNumeric2)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Minute") is RegisterNumeric minuteRegister)
             {
-                list.Add((registerNumeric2, (double)now.Minute));
+                list.Add((minuteRegister, (double)now.Minute));
             }
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Hour") is RegisterNumeric registerNumeric3)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Hour") is RegisterNumeric hourRegister)
             {
-                list.Add((registerNumeric3, (double)now.Hour));
+                list.Add((hourRegister, (double)now.Hour));
             }
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Day") is RegisterNumeric registerNumeric4)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Day") is RegisterNumeric dayRegister)
             {
-                list.Add((registerNumeric4, (double)now.Day));
+                list.Add((dayRegister, (double)now.Day));
             }
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Month") is RegisterNumeric registerNumeric5)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Month") is RegisterNumeric monthRegister)
             {
-                list.Add((registerNumeric5, (double)now.Month));
+                list.Add((monthRegister, (double)now.Month));
             }
-            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Year") is RegisterNumeric registerNumeric6)
+            if (registers.FirstOrDefault((Register reg) => reg.Id == "Time.Year") is RegisterNumeric yearRegister)
             {
-                list.Add((registerNumeric6, (double)now.Year));
+                list.Add((yearRegister, (double)now.Year));
             }
             return list;
         }
