@@ -72,18 +72,18 @@ namespace Tellaren.CTS602.Alarms
             {
                 if (int.TryParse(_tripParameter.ActualValueAsString, out int alarmId))
                 {
-                    int bitMask = alarmId;
-                    var alarmType = LookupAlarm[bitMask];
-                    bool alarmFound = LookupAlarm.IsKnownAlarm(bitMask);
+                    int errorCode = alarmId;
+                    var alarmType = LookupAlarm[errorCode];
+                    bool alarmFound = LookupAlarm.IsKnownAlarm(errorCode);
                     if (alarmFound)
                     {
                         Id = string.Format("{0:D3}", alarmType.AlarmTypeId);
                     }
                     else
                     {
-                        bitMask = (alarmId & 0x3FF);
-                        alarmType = LookupAlarm[bitMask];
-                        alarmFound = LookupAlarm.IsKnownAlarm(bitMask);
+                        errorCode = (alarmId & 0x3FF);
+                        alarmType = LookupAlarm[errorCode];
+                        alarmFound = LookupAlarm.IsKnownAlarm(errorCode);
                         if (alarmFound)
                         {
                             Id = string.Format("{0:D3}", alarmType.AlarmTypeId);
@@ -94,8 +94,8 @@ namespace Tellaren.CTS602.Alarms
                         }
                         else
                         {
-                            bitMask = alarmId;
-                            Id = bitMask.ToString();
+                            errorCode = alarmId;
+                            Id = errorCode.ToString();
                         }
                     }
 
