@@ -52,8 +52,7 @@ namespace Tellaren.CTS602.Alarms
                 {
                     foreach (var alarm in Alarms)
                     {
-                        var item = (alarm as OEMAlarm);
-                        item.IsActiveFlag = false;
+                        (alarm as OEMAlarm).IsActiveFlag = false;
                         alarm.TripParameterChanged(sender, e);
                     }
                 }
