@@ -42,13 +42,13 @@ namespace Tellaren.CTS602
                                                                   IEnumerable<string> applications = null)
         {
             string productDataHash = string.Empty;
-            var dataFoundationResourceFromLodamCore = DataFoundationResource.CreateFromInternalResource();
-            using (Stream stream = dataFoundationResourceFromLodamCore.LelocResourceStream())
+            var dataFoundationResource = DataFoundationResource.CreateFromInternalResource();
+            using (Stream stream = dataFoundationResource.LelocResourceStream())
             {
                 productDataHash = Mapping.MappingLibraryIdentity.CreateHash(stream);
             }
 
-            using (Stream stream = dataFoundationResourceFromLodamCore.LelocResourceStream())
+            using (Stream stream = dataFoundationResource.LelocResourceStream())
             {
                 return GetProductConfig(productDataHash, XmlReader.Create(stream), contextRegistry, forcedLanguageId, setupId, setupVariantGenerationService, keepTextIds, applications);
             }
