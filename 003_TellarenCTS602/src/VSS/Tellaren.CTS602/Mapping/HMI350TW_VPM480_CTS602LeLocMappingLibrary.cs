@@ -140,8 +140,8 @@ namespace Tellaren.CTS602.Mapping
     [MappingRegisterDependency("Control.Type", ItemProperty.Actual)] // Control.Type
     public double MapParameter_42() // _GRAPH.Output.Compressor_2 (CAL_Graph_Compressor_2_Enable)
     {
-      var C = Register.GetActual("Control.Type");
-      if (C == 40 || C == 41) return 1;
+      var controlType = Register.GetActual("Control.Type");
+      if (controlType == 40 || controlType == 41) return 1;
       return 0;
     }
 
@@ -172,8 +172,8 @@ namespace Tellaren.CTS602.Mapping
     public double MapParameter_46() // _USER.Input.T11_Top (CAL_Graph_TopTank_Enable)
     {
       if (Register.GetActual("Input.T11_Top") < 0) return 0;
-      var C = Register.GetActual("Control.Type");
-      if (C == 13 || C == 14 || C == 31 || C == 26 || C == 39 || C == 40 || C == 41) return 0;
+      var controlType = Register.GetActual("Control.Type");
+      if (controlType == 13 || controlType == 14 || controlType == 31 || controlType == 26 || controlType == 39 || controlType == 40 || controlType == 41) return 0;
       return 1;
     }
 
@@ -181,8 +181,8 @@ namespace Tellaren.CTS602.Mapping
     [MappingRegisterDependency("Control.Type", ItemProperty.Actual)] // Control.Type
     public double MapParameter_47() // _USER.AirBypass.IsOpen (CAL_Graph_AirBypass_Enable)
     {
-      var C = Register.GetActual("Control.Type");
-      if (C == 26 || C == 39 || C == 40 || C == 41) return 0;
+      var controlType = Register.GetActual("Control.Type");
+      if (controlType == 26 || controlType == 39 || controlType == 40 || controlType == 41) return 0;
       return 1;
     }
 
@@ -192,8 +192,8 @@ namespace Tellaren.CTS602.Mapping
     public double MapParameter_48() // _USER.Output.WaterHeat (CAL_Graph_TopTank_Enable)
     {
       if (Register.GetActual("Input.T11_Top") < 0) return 0;
-      var C = Register.GetActual("Control.Type");
-      if (C == 13 || C == 14 || C == 31 || C == 26 || C == 39 || C == 40 || C == 41) return 0;
+      var controlType = Register.GetActual("Control.Type");
+      if (controlType == 13 || controlType == 14 || controlType == 31 || controlType == 26 || controlType == 39 || controlType == 40 || controlType == 41) return 0;
       return 1;
     }
 
@@ -244,8 +244,8 @@ namespace Tellaren.CTS602.Mapping
     public double MapParameter_55() // _USER.AirTemp.CoolSet (CAL_Graph_TempCoolExtend_Enable)
     {
       if (!Register.HasValue("Control.Type")) return 0;
-      var C = Register.GetActual("Control.Type");
-      if (C == 13 || C == 14 || C == 31) return 0;
+      var controlType = Register.GetActual("Control.Type");
+      if (controlType == 13 || controlType == 14 || controlType == 31) return 0;
       return 1;
     }
 
@@ -254,8 +254,8 @@ namespace Tellaren.CTS602.Mapping
     public double MapParameter_56() // _USER.AirFlow.CoolVent (CAL_Graph_TempCoolExtend_Enable)
     {
       if (!Register.HasValue("Control.Type")) return 0;
-      var C = Register.GetActual("Control.Type");
-      if (C == 13 || C == 14 || C == 31) return 0;
+      var controlType = Register.GetActual("Control.Type");
+      if (controlType == 13 || controlType == 14 || controlType == 31) return 0;
       return 1;
     }
 
@@ -265,8 +265,8 @@ namespace Tellaren.CTS602.Mapping
     public double MapParameter_57() // _USER.HotWater.TempSet_T11 (CAL_TempCoolExtend_HotWaterSet_Enable)
     {
       if (Register.GetActual("Input.T11_Top") < 0) return 0;
-      var C = Register.GetActual("Control.Type");
-      if (C == 13 || C == 14 || C == 31 || C == 26 || C == 39 || C == 40 || C == 41) return 0;
+      var controlType = Register.GetActual("Control.Type");
+      if (controlType == 13 || controlType == 14 || controlType == 31 || controlType == 26 || controlType == 39 || controlType == 40 || controlType == 41) return 0;
       return 1;
     }
 
