@@ -262,9 +262,9 @@ namespace Tellaren.CTS602.Mapping
       {
         if(!Register.HasValue("Control.Type")) return 0;
 
-        var test = Register.GetActual("Control.Type");
+        var controlType = Register.GetActual("Control.Type");
 
-        if(test == 13 || test == 14 || test == 31)
+        if(controlType == 13 || controlType == 14 || controlType == 31)
           return 0;
 
         return 1;
