@@ -142,8 +142,8 @@ namespace Tellaren.CTS602.Mapping
             const double _val_1 = (double)26; const double _val_2 = (double)39; const double _val_3 = (double)40; const double _val_4 = (double)41;
 
 
-            var controType = Register.GetActual("Control.Type"); if (controType == _val_1 || controType == _val_2
-             || controType == _val_3 || controType == _val_4)
+            var controlType = Register.GetActual("Control.Type"); if (controlType == _val_1 || controlType == _val_2
+             || controlType == _val_3 || controlType == _val_4)
             {
                 return 0;
             }
