@@ -87,8 +87,8 @@ namespace Tellaren.CTS602.Mapping
         [MappingRegisterDependency("Control.Type", Lodam.Core.Mapping.ItemProperty.Actual)]
         public double MapParameter_7()
         {
-            var typeEco = Register.GetActual("Control.Type");
-            if(typeEco == 40 || typeEco == 41)
+            var controlType = Register.GetActual("Control.Type");
+            if(controlType == 40 || controlType == 41)
                 return 1;
             else
                 return 0;
