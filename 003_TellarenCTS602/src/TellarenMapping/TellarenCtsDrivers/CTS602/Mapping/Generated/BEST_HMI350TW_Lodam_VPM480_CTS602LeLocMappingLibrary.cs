@@ -111,8 +111,8 @@ namespace Tellaren.CTS602.Mapping
     [MappingRegisterDependency("Control.Type", ItemProperty.Network)]
     public Double MapParameter_104()
     {
-      var c = Register.GetActual("Control.Type");
-      return c == 40 || c == 41 ? 1 : 0;
+      var controlType = Register.GetActual("Control.Type");
+      return controlType == 40 || controlType == 41 ? 1 : 0;
     }
     // 105 (_GRAPH.AirQual.CO2)
     [ParameterMapping("_GRAPH.AirQual.CO2", MappingAttrFlags.None, null, ItemProperty.Visible)]
