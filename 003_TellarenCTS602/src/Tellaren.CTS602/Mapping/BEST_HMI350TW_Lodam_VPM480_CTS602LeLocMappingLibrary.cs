@@ -195,8 +195,8 @@ namespace Tellaren.CTS602.Mapping
 		[ParameterMapping("_GRAPH.Output.Compressor_2", MappingAttrFlags.None, null, new[] { ItemProperty.Visible })]
 		[MappingRegisterDependency("Control.Type", new[] { ItemProperty.Actual })]
 		public double MapParameter_167() {
-			var _status = Register.GetActual("Control.Type");
-			if (_status == 40 || _status == 41) {
+			var controlType = Register.GetActual("Control.Type");
+			if (controlType == 40 || controlType == 41) {
 				return 1;
 			}
 			return 0;
@@ -239,9 +239,9 @@ namespace Tellaren.CTS602.Mapping
 			if (Register.GetActual("Input.T11_Top") < 0) {
 				return 0;
 			}
-			var _status = Register.GetActual("Control.Type");
-			var _momentaryCool = _status == 26 || _status == 39 || _status == 40 || _status == 41;
-			if (_status == 13 || _status == 14 || _status == 31 || _momentaryCool) {
+			var controlType = Register.GetActual("Control.Type");
+			var _momentaryCool = controlType == 26 || controlType == 39 || controlType == 40 || controlType == 41;
+			if (controlType == 13 || controlType == 14 || controlType == 31 || _momentaryCool) {
 				return 0;
 			}
 			return 1;
@@ -253,8 +253,8 @@ namespace Tellaren.CTS602.Mapping
 		[ParameterMapping("_USER.AirBypass.IsOpen", MappingAttrFlags.None, null, new[] { ItemProperty.Visible })]
 		[MappingRegisterDependency("Control.Type", new[] { ItemProperty.Actual })]
 		public double MapParameter_172() {
-			var _status = Register.GetActual("Control.Type");
-			if (_status == 26 || _status == 39 || _status == 40 || _status == 41) {
+			var controlType = Register.GetActual("Control.Type");
+			if (controlType == 26 || controlType == 39 || controlType == 40 || controlType == 41) {
 				return 0;
 			}
 			return 1;
@@ -270,9 +270,9 @@ namespace Tellaren.CTS602.Mapping
 			if (Register.GetActual("Input.T11_Top") < 0) {
 				return 0;
 			}
-			var _status = Register.GetActual("Control.Type");
-			var _momentaryCooling = _status == 26 || _status == 39 || _status == 40 || _status == 41;
-			if (_status == 13 || _status == 14 || _status == 31 || _momentaryCooling) {
+			var controlType = Register.GetActual("Control.Type");
+			var _momentaryCooling = controlType == 26 || controlType == 39 || controlType == 40 || controlType == 41;
+			if (controlType == 13 || controlType == 14 || controlType == 31 || _momentaryCooling) {
 				return 0;
 			}
 			return 1;
@@ -341,8 +341,8 @@ namespace Tellaren.CTS602.Mapping
 			if (!Register.HasValue("Control.Type")) {
 				return 0;
 			}
-			var _status = Register.GetActual("Control.Type");
-			if (_status == 13 || _status == 14 || _status == 31) {
+			var controlType = Register.GetActual("Control.Type");
+			if (controlType == 13 || controlType == 14 || controlType == 31) {
 				return 0;
 			}
 			return 1;
@@ -357,8 +357,8 @@ namespace Tellaren.CTS602.Mapping
 			if (!Register.HasValue("Control.Type")) {
 				return 0;
 			}
-			var _status = Register.GetActual("Control.Type");
-			if (_status == 13 || _status == 14 || _status == 31) {
+			var controlType = Register.GetActual("Control.Type");
+			if (controlType == 13 || controlType == 14 || controlType == 31) {
 				return 0;
 			}
 			return 1;
@@ -374,9 +374,9 @@ namespace Tellaren.CTS602.Mapping
 			if (Register.GetActual("Input.T11_Top") < 0) {
 				return 0;
 			}
-			var _status = Register.GetActual("Control.Type");
-			var _momentaryCooling = _status == 26 || _status == 39 || _status == 40 || _status == 41;
-			if (_status == 13 || _status == 14 || _status == 31 || _momentaryCooling) {
+			var controlType = Register.GetActual("Control.Type");
+			var _momentaryCooling = controlType == 26 || controlType == 39 || controlType == 40 || controlType == 41;
+			if (controlType == 13 || controlType == 14 || controlType == 31 || _momentaryCooling) {
 				return 0;
 			}
 			return 1;
