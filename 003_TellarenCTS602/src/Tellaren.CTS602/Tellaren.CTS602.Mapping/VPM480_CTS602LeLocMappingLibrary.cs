@@ -73,9 +73,9 @@ namespace Tellaren.CTS602.Mapping
 		[ParameterMapping("_GRAPH.Output.Compressor_2", MappingAttrFlags.None, null, ItemProperty.Visible)]
 		public double MapParameter_7()
 		{
-			var p = Register.GetActual("Control.Type");
-			return p == 40 ||
-			       p == 41 ? 1 : 0;
+			var controlType = Register.GetActual("Control.Type");
+			return controlType == 40 ||
+			       controlType == 41 ? 1 : 0;
 		}
 
 		[MappingRegisterDependency("AirQual.CO2_Enable", ItemProperty.User, ItemProperty.Actual, ItemProperty.Default)]
@@ -99,14 +99,14 @@ namespace Tellaren.CTS602.Mapping
 		public double MapParameter_11()
 		{
 			if (Register.GetActual("Input.T11_Top") < 0) { return 0; }
-			var p = Register.GetActual("Control.Type");
-			var x = p == 26 ||
-			        p == 39 ||
-			        p == 40 ||
-			        p == 41;
-			return p == 13 ||
-			       p == 14 ||
-			       p == 31 || x
+			var controlType = Register.GetActual("Control.Type");
+			var x = controlType == 26 ||
+			        controlType == 39 ||
+			        controlType == 40 ||
+			        controlType == 41;
+			return controlType == 13 ||
+			       controlType == 14 ||
+			       controlType == 31 || x
 				? 0
 				: 1;
 		}
@@ -115,11 +115,11 @@ namespace Tellaren.CTS602.Mapping
 		[ParameterMapping("_USER.AirBypass.IsOpen", MappingAttrFlags.None, null, ItemProperty.Visible)]
 		public double MapParameter_12()
 		{
-			var p = Register.GetActual("Control.Type");
-			return p == 26 ||
-			       p == 39 ||
-			       p == 40 ||
-			       p == 41 ? 0 : 1;
+			var controlType = Register.GetActual("Control.Type");
+			return controlType == 26 ||
+			       controlType == 39 ||
+			       controlType == 40 ||
+			       controlType == 41 ? 0 : 1;
 		}
 
 		[MappingRegisterDependency("Control.Type", ItemProperty.Actual)]
@@ -128,14 +128,14 @@ namespace Tellaren.CTS602.Mapping
 		public double MapParameter_13()
 		{
 			if (Register.GetActual("Input.T11_Top") < 0) { return 0; }
-			var p = Register.GetActual("Control.Type");
-			var x = p == 26 ||
-			        p == 39 ||
-			        p == 40 ||
-			        p == 41;
-			return p == 13 ||
-			       p == 14 ||
-			       p == 31 || x
+			var controlType = Register.GetActual("Control.Type");
+			var x = controlType == 26 ||
+			        controlType == 39 ||
+			        controlType == 40 ||
+			        controlType == 41;
+			return controlType == 13 ||
+			       controlType == 14 ||
+			       controlType == 31 || x
 				? 0
 				: 1;
 		}
@@ -170,10 +170,10 @@ namespace Tellaren.CTS602.Mapping
 		{
 			if (!Register.HasValue("Control.Type")) { return 0; }
 
-			var p = Register.GetActual("Control.Type");
-			return p == 13 ||
-			       p == 14 ||
-			       p == 31
+			var controlType = Register.GetActual("Control.Type");
+			return controlType == 13 ||
+			       controlType == 14 ||
+			       controlType == 31
 				? 0
 				: 1;
 		}
@@ -184,10 +184,10 @@ namespace Tellaren.CTS602.Mapping
 		{
 			if (!Register.HasValue("Control.Type")) { return 0; }
 
-			var p = Register.GetActual("Control.Type");
-			return p == 13 ||
-			       p == 14 ||
-			       p == 31
+			var controlType = Register.GetActual("Control.Type");
+			return controlType == 13 ||
+			       controlType == 14 ||
+			       controlType == 31
 				? 0
 				: 1;
 		}
@@ -198,14 +198,14 @@ namespace Tellaren.CTS602.Mapping
 		public double MapParameter_22()
 		{
 			if (Register.GetActual("Input.T11_Top") < 0) { return 0; }
-			var p = Register.GetActual("Control.Type");
-			var x = p == 26 ||
-			        p == 39 ||
-			        p == 40 ||
-			        p == 41;
-			return p == 13 ||
-			       p == 14 ||
-			       p == 31 || x
+			var controlType = Register.GetActual("Control.Type");
+			var x = controlType == 26 ||
+			        controlType == 39 ||
+			        controlType == 40 ||
+			        controlType == 41;
+			return controlType == 13 ||
+			       controlType == 14 ||
+			       controlType == 31 || x
 				? 0
 				: 1;
 		}
