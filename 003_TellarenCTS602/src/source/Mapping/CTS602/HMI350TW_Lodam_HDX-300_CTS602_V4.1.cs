@@ -290,9 +290,9 @@ namespace Tellaren.CTS602.Mapping
 			{
 				return 0.0;
 			}
-			double actual2 = base.Register.GetActual("Control.Type");
-			bool flag = actual2 == 26.0 || actual2 == 39.0 || actual2 == 40.0 || actual2 == 41.0;
-			if ((actual2 == 13.0 || actual2 == 14.0 || actual2 == 31.0) | flag)
+			double controlType = base.Register.GetActual("Control.Type");
+			bool flag = controlType == 26.0 || controlType == 39.0 || controlType == 40.0 || controlType == 41.0;
+			if ((controlType == 13.0 || controlType == 14.0 || controlType == 31.0) | flag)
 			{
 				return 0.0;
 			}
@@ -336,9 +336,9 @@ namespace Tellaren.CTS602.Mapping
 			{
 				return 0.0;
 			}
-			double actual2 = base.Register.GetActual("Control.Type");
-			bool flag = actual2 == 26.0 || actual2 == 39.0 || actual2 == 40.0 || actual2 == 41.0;
-			if ((actual2 == 13.0 || actual2 == 14.0 || actual2 == 31.0) | flag)
+			double controlType = base.Register.GetActual("Control.Type");
+			bool flag = controlType == 26.0 || controlType == 39.0 || controlType == 40.0 || controlType == 41.0;
+			if ((controlType == 13.0 || controlType == 14.0 || controlType == 31.0) | flag)
 			{
 				return 0.0;
 			}
@@ -488,9 +488,9 @@ namespace Tellaren.CTS602.Mapping
 			{
 				return 0.0;
 			}
-			double actual2 = base.Register.GetActual("Control.Type");
-			bool flag = actual2 == 26.0 || actual2 == 39.0 || actual2 == 40.0 || actual2 == 41.0;
-			if ((actual2 == 13.0 || actual2 == 14.0 || actual2 == 31.0) | flag)
+			double controlType = base.Register.GetActual("Control.Type");
+			bool flag = controlType == 26.0 || controlType == 39.0 || controlType == 40.0 || controlType == 41.0;
+			if ((controlType == 13.0 || controlType == 14.0 || controlType == 31.0) | flag)
 			{
 				return 0.0;
 			}
