@@ -57,8 +57,7 @@ namespace Seldelio.Communication.Seldelio.Messages
         {
             get
             {
-                var response = BitConverter.ToUInt16(new byte[] { TcpPortBytes[1], TcpPortBytes[0] }, 0);
-                return response;
+                return BitConverter.ToUInt16(new byte[] { TcpPortBytes[1], TcpPortBytes[0] }, 0);
             }
             set
             {
