@@ -61,9 +61,9 @@ namespace Seldelio.Communication.Seldelio.Messages
             }
             set
             {
-                var response = BitConverter.GetBytes(value);
-                Array.Reverse(response);
-                this.TcpPortBytes = response;
+                var portBytes = BitConverter.GetBytes(value);
+                Array.Reverse(portBytes);
+                this.TcpPortBytes = portBytes;
             }
         }
 
