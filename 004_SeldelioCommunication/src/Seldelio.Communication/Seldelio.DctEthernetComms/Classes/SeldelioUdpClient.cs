@@ -74,7 +74,7 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
 			try
 			{
 				IPEndPoint remoteIpAndPort = null;
-				if ( ( (MessageHeader)(object)request ).SentAsBroadcast )
+				if ( ( (MessageHeader)request ).SentAsBroadcast )
 				{
 					//We must send on the broadcast ip address 255.255.255.255 so that all responses are received
 					remoteIpAndPort = new IPEndPoint( IPAddress.Parse( "255.255.255.255" ), port );
