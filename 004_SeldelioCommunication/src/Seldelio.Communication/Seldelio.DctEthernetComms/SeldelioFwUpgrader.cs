@@ -561,10 +561,10 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
             des.IV = key;
             des.Padding = PaddingMode.None;
 
-            ICryptoTransform desencrypt = des.CreateDecryptor();
+            ICryptoTransform decryptor = des.CreateDecryptor();
 
             CryptoStream cryptostream = new CryptoStream(new MemoryStream(cryptedBytes),
-                                                            desencrypt, CryptoStreamMode.Read);
+                                                            decryptor, CryptoStreamMode.Read);
             byte[] retVal = new byte[cryptedBytes.Length];
             cryptostream.Read(retVal, 0, retVal.Length);
             return retVal;
