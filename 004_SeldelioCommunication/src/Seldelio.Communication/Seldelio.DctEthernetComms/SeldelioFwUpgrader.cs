@@ -521,9 +521,9 @@ namespace Seldelio.Communication.Seldelio.DctEthernetComms
                 ASCIIEncoding.ASCII.GetBytes("Flash Upgrade").CopyTo(this.flashUpgradeRequestHeaderBytes, 0);
 
                 Int32 fileLength = (Int32)myStream.Length;
-                byte[] byteArray = new byte[64];
-                ASCIIEncoding.ASCII.GetBytes(fileLength.ToString()).CopyTo(byteArray, 0);
-                byteArray.CopyTo(this.flashUpgradeRequestHeaderBytes, 64);
+                byte[] fileLengthText = new byte[64];
+                ASCIIEncoding.ASCII.GetBytes(fileLength.ToString()).CopyTo(fileLengthText, 0);
+                fileLengthText.CopyTo(this.flashUpgradeRequestHeaderBytes, 64);
 
                 Int32 headerBytesNeeded = receiveBufferSize;
                 this.firmareHeaderBytes = new byte[headerBytesNeeded];
