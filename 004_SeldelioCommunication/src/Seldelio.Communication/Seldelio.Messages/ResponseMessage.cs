@@ -57,14 +57,13 @@ namespace Seldelio.Communication.Seldelio.Messages
         {
             get
             {
-                var response = BitConverter.ToUInt16(new byte[] { TcpPortBytes[1], TcpPortBytes[0] }, 0);
-                return response;
+                return BitConverter.ToUInt16(new byte[] { TcpPortBytes[1], TcpPortBytes[0] }, 0);
             }
             set
             {
-                var response = BitConverter.GetBytes(value);
-                Array.Reverse(response);
-                this.TcpPortBytes = response;
+                var portBytes = BitConverter.GetBytes(value);
+                Array.Reverse(portBytes);
+                this.TcpPortBytes = portBytes;
             }
         }
 
