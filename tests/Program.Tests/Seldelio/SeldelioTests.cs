@@ -183,7 +183,9 @@ namespace Program.Tests.SeldelioCommunication
                     Assert.Equal("TcpConnectionClosed", message);
                 }
 
-                Assert.True(System.Threading.Tasks.Task.Run(upgrader.Dispose).Wait(5000), "Dispose did not return");
+                var dispose = new Thread(upgrader.Dispose) { IsBackground = true };
+                dispose.Start();
+                Assert.True(dispose.Join(5000), "Dispose did not return");
                 bootLoader.Close();
                 listener.Stop();
             }
