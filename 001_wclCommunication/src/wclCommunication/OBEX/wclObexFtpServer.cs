@@ -161,9 +161,7 @@ namespace wclCommunication
         public wclObexFtpServer(wclServerClientDataConnection Connection, string Root)
             : base(Connection)
         {
-            FRoot = Path.GetFullPath(Root);
-            if (Path.GetDirectoryName(FRoot) != null)
-                FRoot = FRoot.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+            FRoot = Path.TrimEndingDirectorySeparator(Path.GetFullPath(Root));
             FPath = FRoot;
 
             this.OnDisconnected = null;
