@@ -153,6 +153,7 @@ namespace Program.Tests.SeldelioCommunication
             {
                 client.TcpReceivedMessage += (sender, args) => this.tcpMessages.Add(args.Message);
                 client.Connect();
+                Assert.True(SpinWait.SpinUntil(listener.Pending, 5000), "no connection came");
                 listener.AcceptSocket().Close();
                 string message;
                 Assert.False(this.tcpMessages.TryTake(out message, 1000), "got '" + message + "'");
@@ -172,6 +173,7 @@ namespace Program.Tests.SeldelioCommunication
                 upgrader.RemotePort = ((IPEndPoint)listener.LocalEndpoint).Port;
                 upgrader.GetFwBytes(new MemoryStream(Firmware.Create(new byte[] { 2, 0, 0, 0x21 }, 4096)));
                 upgrader.SendFwStream();
+                Assert.True(SpinWait.SpinUntil(listener.Pending, 5000), "no connection came");
                 Socket bootLoader = listener.AcceptSocket();
                 bootLoader.Send(new byte[] { (byte)DriveState.ReadyToReceive });
                 string message;
