@@ -57,7 +57,7 @@ namespace Tellaren.CTS602.Mapping
         public double MapParameter_1()
         {
             {
-                var controltype = Register.GetActual("Control.Type");
+                var controltype = (double)Register.GetActual("Control.Type");
                 if (controltype == 13) return 0;
                 else return 1;
             }
@@ -71,7 +71,7 @@ namespace Tellaren.CTS602.Mapping
         public double MapParameter_2()
         {
             {
-                var controltype = Register.GetActual("Control.Type");
+                var controltype = (double)Register.GetActual("Control.Type");
                 if (controltype == 13) return 0;
                 else return 1;
             }
@@ -85,7 +85,7 @@ namespace Tellaren.CTS602.Mapping
         public double MapParameter_3()
         {
             {
-                var controltype = Register.GetActual("Control.Type");
+                var controltype = (double)Register.GetActual("Control.Type");
                 if (controltype == 13) return 0;
                 else return 1;
             }
@@ -99,7 +99,7 @@ namespace Tellaren.CTS602.Mapping
         public double MapParameter_4()
         {
             {
-                var controltype = Register.GetActual("Control.Type");
+                var controltype = (double)Register.GetActual("Control.Type");
                 if (controltype == 13) return 0;
                 else return 1;
             }
@@ -113,7 +113,7 @@ namespace Tellaren.CTS602.Mapping
         public double MapParameter_5()
         {
             {
-                var input_t10_extern = Register.GetActual("Input.T10_Extern");
+                var input_t10_extern = (double)Register.GetActual("Input.T10_Extern");
                 if (input_t10_extern < -39.0) return 0;
                 else return 1;
             }
@@ -127,7 +127,7 @@ namespace Tellaren.CTS602.Mapping
         public double MapParameter_6()
         {
             {
-                var controltype = Register.GetActual("Control.Type");
+                var controltype = (double)Register.GetActual("Control.Type");
                 if (controltype == 13) return 0;
                 else return 1;
             }
@@ -141,7 +141,7 @@ namespace Tellaren.CTS602.Mapping
         public double MapParameter_7()
         {
             {
-                var controltype = Register.GetActual("Control.Type");
+                var controltype = (double)Register.GetActual("Control.Type");
                 if (controltype == 40 || controltype == 41) return 1;
                 else return 0;
             }
@@ -186,11 +186,11 @@ namespace Tellaren.CTS602.Mapping
         public double MapParameter_11()
         {
             {
-                var input_t11_top = Register.GetActual("Input.T11_Top");
+                var input_t11_top = (double)Register.GetActual("Input.T11_Top");
                 if (input_t11_top < 0.0) return 0;
                 else
                 {
-                    var controltype = Register.GetActual("Control.Type");
+                    var controltype = (double)Register.GetActual("Control.Type");
                     bool isControlBasedOnWaterHeat = controltype == 26 || controltype == 39 ||
                                                      controltype == 40 || controltype == 41;
 
@@ -208,7 +208,7 @@ namespace Tellaren.CTS602.Mapping
         public double MapParameter_12()
         {
             {
-                var controltype = Register.GetActual("Control.Type");
+                var controltype = (double)Register.GetActual("Control.Type");
                 bool isControlBasedOnWaterHeat = controltype == 26 || controltype == 39 ||
                                                  controltype == 40 || controltype == 41;
 
@@ -226,11 +226,11 @@ namespace Tellaren.CTS602.Mapping
         public double MapParameter_13()
         {
             {
-                var input_t11_top = Register.GetActual("Input.T11_Top");
+                var input_t11_top = (double)Register.GetActual("Input.T11_Top");
                 if (input_t11_top < 0.0) return 0;
                 else
                 {
-                    var controltype = Register.GetActual("Control.Type");
+                    var controltype = (double)Register.GetActual("Control.Type");
                     bool isControlBasedOnWaterHeat = controltype == 26 || controltype == 39 ||
                                                      controltype == 40 || controltype == 41;
 
@@ -310,7 +310,7 @@ namespace Tellaren.CTS602.Mapping
             if (Register.HasValue("Control.Type") == false)
                 return 0;
 
-            var controltype = Register.GetActual("Control.Type");
+            var controltype = (double)Register.GetActual("Control.Type");
             if (controltype == 13 || controltype == 14 || controltype == 31)
                 return 0;
             return 1;
@@ -326,7 +326,7 @@ namespace Tellaren.CTS602.Mapping
             if (Register.HasValue("Control.Type") == false)
                 return 0;
 
-            var controltype = Register.GetActual("Control.Type");
+            var controltype = (double)Register.GetActual("Control.Type");
             if (controltype == 13 || controltype == 14 || controltype == 31)
                 return 0;
             return 1;
@@ -341,11 +341,11 @@ namespace Tellaren.CTS602.Mapping
         public double MapParameter_22()
         {
             {
-                var input_t11_top = Register.GetActual("Input.T11_Top");
+                var input_t11_top = (double)Register.GetActual("Input.T11_Top");
                 if (input_t11_top < 0.0) return 0;
                 else
                 {
-                    var controltype = Register.GetActual("Control.Type");
+                    var controltype = (double)Register.GetActual("Control.Type");
                     bool isControlBasedOnWaterHeat = controltype == 26 || controltype == 39 ||
                                                      controltype == 40 || controltype == 41;
 
